@@ -1,0 +1,9 @@
+namespace MAGIC_Frames
+{
+	public partial class CElementsPathIX
+	{
+		public CElementsPathIX ()
+		{
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+using MidletMaui;
+
+namespace MAGIC_Frames
+{
+    public partial class CSchmuckPathIX
+    {
+        /// <summary>
+        /// Parameterless constructor leaves every member at its default value.
+        /// </summary>
+        public CSchmuckPathIX()
+        {
+        }
+    }
+}
