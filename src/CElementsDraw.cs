@@ -931,7 +931,7 @@ namespace MAGIC_Frames
             float gapElements = CAttr.zwElements, breiteRechteckLinksRechts = CAttr.breite - 2 * dis, neueBreite, objectAnzahl;
             int anzahlObjekte;
             GraphicsPath path1 = new GraphicsPath();
-            path1.AddPath(CAttr.defaultElementsArray[CAttr.indexEisCombo], false);
+            path1.AddPath((GraphicsPath)CAttr.defaultElementsArray[CAttr.indexEisCombo], false);
             Matrix matrix = new Matrix();
 
             float elementsBreiteT, elementsHoeheT;
@@ -1278,7 +1278,7 @@ namespace MAGIC_Frames
             PointF[] point = new PointF[1000];
 
             GraphicsPath path1 = new GraphicsPath();
-            path1.AddPath(CAttr.defaultElementsArray[CAttr.indexEisCombo], false);
+            path1.AddPath((GraphicsPath)CAttr.defaultElementsArray[CAttr.indexEisCombo], false);
             Matrix matrix = new Matrix();
 
             elementsHoeheT = CAttr.myElementsPenElements;
@@ -1562,80 +1562,80 @@ namespace MAGIC_Frames
             {
                 case "Element 04":
                     {
-                        pathCornerControl2.AddPath(CAttr.defaultElementsCornerArray[0], false);
-                        pathCornerControl1.AddPath(CAttr.defaultElementsCornerArray[1], false);
+                        pathCornerControl2.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[0], false);
+                        pathCornerControl1.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[1], false);
                     }
                     break;
                 case "Element 05":
                     {
-                        pathCornerControl2.AddPath(CAttr.defaultElementsCornerArray[2], false);
-                        pathCornerControl1.AddPath(CAttr.defaultElementsCornerArray[3], false);
+                        pathCornerControl2.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[2], false);
+                        pathCornerControl1.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[3], false);
                     }
                     break;
                 case "Element 06":
                     {
-                        pathCornerControl2.AddPath(CAttr.defaultElementsCornerArray[4], false);
-                        pathCornerControl1.AddPath(CAttr.defaultElementsCornerArray[5], false);
+                        pathCornerControl2.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[4], false);
+                        pathCornerControl1.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[5], false);
                     }
                     break;
                 case "Element 07":
                     {
-                        pathCornerControl2.AddPath(CAttr.defaultElementsCornerArray[6], false);
-                        pathCornerControl1.AddPath(CAttr.defaultElementsCornerArray[7], false);
+                        pathCornerControl2.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[6], false);
+                        pathCornerControl1.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[7], false);
                     }
                     break;
                 case "Element 08":
                     {
-                        pathCornerControl2.AddPath(CAttr.defaultElementsCornerArray[8], false);
-                        pathCornerControl1.AddPath(CAttr.defaultElementsCornerArray[9], false);
+                        pathCornerControl2.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[8], false);
+                        pathCornerControl1.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[9], false);
                     }
                     break;
                 case "Element 09":
                     {
-                        pathCornerControl2.AddPath(CAttr.defaultElementsCornerArray[10], false);
-                        pathCornerControl1.AddPath(CAttr.defaultElementsCornerArray[11], false);
+                        pathCornerControl2.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[10], false);
+                        pathCornerControl1.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[11], false);
                     }
                     break;
                 case "Element 10":
                     {
-                        pathCornerControl2.AddPath(CAttr.defaultElementsCornerArray[12], false);
-                        pathCornerControl1.AddPath(CAttr.defaultElementsCornerArray[13], false);
+                        pathCornerControl2.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[12], false);
+                        pathCornerControl1.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[13], false);
                     }
                     break;
                 case "Element 11; Kreuz":
                     {
-                        pathCornerControl2.AddPath(CAttr.defaultElementsCornerArray[14], false);
-                        pathCornerControl1.AddPath(CAttr.defaultElementsCornerArray[15], false);
+                        pathCornerControl2.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[14], false);
+                        pathCornerControl1.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[15], false);
                     }
                     break;
                 case "Element 12; Flechte":
                     {
-                        pathCornerControl2.AddPath(CAttr.defaultElementsCornerArray[16], false);
-                        pathCornerControl1.AddPath(CAttr.defaultElementsCornerArray[17], false);
+                        pathCornerControl2.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[16], false);
+                        pathCornerControl1.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[17], false);
                     }
                     break;
                 case "Element 13; Briefmarke":
                     {
-                        pathCornerControl2.AddPath(CAttr.defaultElementsCornerArray[18], false);
-                        pathCornerControl1.AddPath(CAttr.defaultElementsCornerArray[19], false);
+                        pathCornerControl2.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[18], false);
+                        pathCornerControl1.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[19], false);
                     }
                     break;
                 case "Element 14; EisVier":
                     {
-                        pathCornerControl2.AddPath(CAttr.defaultElementsCornerArray[20], false);
-                        pathCornerControl1.AddPath(CAttr.defaultElementsCornerArray[21], false);
+                        pathCornerControl2.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[20], false);
+                        pathCornerControl1.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[21], false);
                     }
                     break;
                 case "Element 15; Zacke":
                     {
-                        pathCornerControl2.AddPath(CAttr.defaultElementsCornerArray[22], false);
-                        pathCornerControl1.AddPath(CAttr.defaultElementsCornerArray[23], false);
+                        pathCornerControl2.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[22], false);
+                        pathCornerControl1.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[23], false);
                     }
                     break;
                 case "Element 16; DreiVier":
                     {
-                        pathCornerControl2.AddPath(CAttr.defaultElementsCornerArray[24], false);
-                        pathCornerControl1.AddPath(CAttr.defaultElementsCornerArray[25], false);
+                        pathCornerControl2.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[24], false);
+                        pathCornerControl1.AddPath((GraphicsPath)CAttr.defaultElementsCornerArray[25], false);
                     }
                     break;
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Leap77.Clipper;
 
 namespace MAGIC_Frames
 {

@@ -7,7 +7,7 @@ namespace MAGIC_Frames
 	/// Draws ornaments 49 to 54, each as one shape placed into all four corners of a frame of
 	/// breite by hoehe millimetres, with optional side lines in their own colour.
 	/// </summary>
-	public class CSchmuckDrawI
+	public partial class CSchmuckDrawI
 	{
 			/// <summary>
 			/// Corner shape 49. The side lines are thin bars set a/7.2 in from the top and bottom

@@ -1,5 +1,4 @@
 using System.Drawing;
-using MAGIC_Frames.Properties;
 using System.Resources;
 using Microsoft.Win32;
 using System.Windows.Forms;

@@ -1,5 +1,4 @@
 using System;
-using MAGIC_Frames.GLOBALS; //Trennung der (globalen) Variablen von den Strukturen (Klassen)
 
 namespace MAGIC_Frames
 {

@@ -213,7 +213,6 @@ namespace MAGIC_Frames
 		/// </summary>
 		#endregion
 
-		public delegate void DelegateDraw(byte p_bytMode);
 
 		private DelegateDraw f;
 

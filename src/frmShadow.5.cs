@@ -448,14 +448,5 @@ namespace MAGIC_Frames
             CAttr.colorOn = true;
             this.drawBox();
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -7,7 +7,9 @@ namespace MAGIC_Frames
 {
     public partial class frmShadow : Form
     {
-        public event DelegateDraw OnDelegateDraw;
+        public delegate void DelegateDraw(int imgType);
+        DelegateDraw c;
+        public event DelegateDraw OnDelegateDraw { add { c += value; } remove { c -= value; } }
         private dlgPenAndBrush formPenAndBrush = new dlgPenAndBrush();
 
         public Int32 imgType;
@@ -31,7 +33,6 @@ namespace MAGIC_Frames
         public Int32 picLSrType;
         public Int32 picLSuType;
 
-        private System.ComponentModel.IContainer components;
         private Panel panelD;
         private Panel panelC;
         public GroupBox groupBox20;
