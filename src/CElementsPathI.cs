@@ -11,5 +11,21 @@ namespace MAGIC_Frames
         public CElementsPathI()
         {
         }
+
+        /// <summary>
+        /// Placeholder outlines: the shapes for indices 17-27 are art that is not in the
+        /// repository, so each of them gets the plain figure CPlatzhalterPath.Raute(). Any other
+        /// index gets an empty path.
+        /// </summary>
+        public static System.Drawing.Drawing2D.GraphicsPath path(int imgType)
+        {
+            switch (imgType)
+            {
+                case >= 17 and <= 27:
+                    return CPlatzhalterPath.Raute();
+                default:
+                    return new System.Drawing.Drawing2D.GraphicsPath();
+            }
+        }
     }
 }

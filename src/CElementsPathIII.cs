@@ -10,5 +10,21 @@ namespace MAGIC_Frames
         public CElementsPathIII()
         {
         }
+
+        /// <summary>
+        /// Placeholder outlines: the shapes for indices 29-32 are art that is not in the
+        /// repository, so each of them gets the plain figure CPlatzhalterPath.Raute(). Any other
+        /// index gets an empty path.
+        /// </summary>
+        public static System.Drawing.Drawing2D.GraphicsPath path(int imgType)
+        {
+            switch (imgType)
+            {
+                case >= 29 and <= 32:
+                    return CPlatzhalterPath.Raute();
+                default:
+                    return new System.Drawing.Drawing2D.GraphicsPath();
+            }
+        }
     }
 }

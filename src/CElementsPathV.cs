@@ -12,4 +12,20 @@ public partial class CElementsPathV
     public CElementsPathV()
     {
     }
+
+    /// <summary>
+    /// Placeholder outlines: the shapes for indices 41-48 are art that is not in the
+    /// repository, so each of them gets the plain figure CPlatzhalterPath.Raute(). Any other
+    /// index gets an empty path.
+    /// </summary>
+    public static System.Drawing.Drawing2D.GraphicsPath path(int imgType)
+    {
+        switch (imgType)
+        {
+            case >= 41 and <= 48:
+                return CPlatzhalterPath.Raute();
+            default:
+                return new System.Drawing.Drawing2D.GraphicsPath();
+        }
+    }
 }

@@ -17,6 +17,22 @@ namespace MAGIC_Frames
 		public CSchmuckPathII()
 		{
 		}
+
+		/// <summary>
+		/// Placeholder outlines: the shapes for indices 18-27 are art that is not in the
+		/// repository, so each of them gets the plain figure CPlatzhalterPath.Ecke(). Any other
+		/// index gets an empty path.
+		/// </summary>
+		public static System.Drawing.Drawing2D.GraphicsPath path(int imgType)
+		{
+		    switch (imgType)
+		    {
+		        case >= 18 and <= 27:
+		            return CPlatzhalterPath.Ecke();
+		        default:
+		            return new System.Drawing.Drawing2D.GraphicsPath();
+		    }
+		}
 	}
 	#endregion CSchmuckPathII
 	
