@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Windows.Forms;
 using Xunit;
 
 namespace MAGIC_Frames.Tests
@@ -9,16 +8,10 @@ namespace MAGIC_Frames.Tests
         [Fact]
         public void GradientForFrameOneClearsItsOtherKinds()
         {
-            // The splash screen loads the textures before any pen dialog is made.
-            if (CAttr.textureArray.Count == 0) CAttr.textureArray.Add(new Bitmap(8, 8));
-            Form host = new Form();
             dlgPenAndBrush pen = new dlgPenAndBrush();
             int redraws = 0;
             pen.OnDelegateBrushType += () => redraws++;
-            pen.TopLevel = false;
-            pen.Parent = host;
-            host.Show();
-            pen.Show();
+            Panels.Embed(pen);
 
             CAttr.firstDraw = false;
             CAttr.rahmen1 = true; CAttr.rahmen2 = false; CAttr.rahmen3 = false;
@@ -36,7 +29,6 @@ namespace MAGIC_Frames.Tests
             Assert.Equal(Color.Red.ToArgb(), CAttr.objBrush1.gradientColor1.ToArgb());
             Assert.Equal(Color.Blue.ToArgb(), CAttr.objBrush1.gradientColor2.ToArgb());
             Assert.True(redraws > 0);
-            host.Dispose();
         }
     }
 }

@@ -1,0 +1,92 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MAGIC_Frames.Tests
+{
+    public class LinePanelTests
+    {
+        frmLineBox NewPanel(List<int> raised)
+        {
+            CAttr.breite = 100; CAttr.hoehe = 70;
+            frmLineBox panel = new frmLineBox();
+            panel.OnDelegateDraw += t => raised.Add(t);
+            return Panels.Embed(panel);
+        }
+
+        [Fact]
+        public void DoubleFrameLineWidthRedraws()
+        {
+            List<int> raised = new List<int>();
+            frmLineBox panel = NewPanel(raised);
+            Panels.Get<RadioButton>(panel, "radioBtnDoppel").Checked = true;
+            Panels.Get<CheckBox>(panel, "checkBoxLin").Checked = false;
+            raised.Clear();
+            Panels.Get<NumericUpDown>(panel, "numUpDownL2").Value = 4;
+            Assert.Contains(1, raised);
+            Assert.True(CAttr.box2);
+            Assert.False(CAttr.box3);
+            Assert.Equal(4 * 0.3528f, CAttr.myPen2, 3);
+        }
+
+        [Fact]
+        public void SetDefaultRestoresSingleFrame()
+        {
+            frmLineBox panel = NewPanel(new List<int>());
+            Panels.Get<RadioButton>(panel, "radioBtnDreifach").Checked = true;
+            Panels.Get<NumericUpDown>(panel, "numUpDownL1").Value = 5;
+            panel.setDefault();
+            Assert.True(Panels.Get<RadioButton>(panel, "radioBtnEinfach").Checked);
+            Assert.Equal(1, Panels.Get<NumericUpDown>(panel, "numUpDownL1").Value);
+            Assert.True(CAttr.box1);
+            Assert.False(CAttr.box2);
+            Assert.True(CAttr.solidBrush1);
+        }
+
+        [Fact]
+        public void SavedFrameOpensAgain()
+        {
+            frmLineBox panel = NewPanel(new List<int>());
+            Panels.Get<RadioButton>(panel, "radioBtnDreifach").Checked = true;
+            Panels.Get<CheckBox>(panel, "checkBoxLin").Checked = false;
+            Panels.Get<NumericUpDown>(panel, "numUpDownL3").Value = 7;
+            // btnSave_Click and btnOpen_Click without their file dialogs.
+            Panels.Get<ArrayList>(panel, "arraySaveSettings").Clear();
+            Panels.Call(panel, "saveSettings");
+            MemoryStream file = new MemoryStream();
+            new BinaryFormatter().Serialize(file, Panels.Get<ArrayList>(panel, "arraySaveSettings"));
+            panel.setDefault();
+            file.Position = 0;
+            Panels.Set(panel, "arrayOpenSettings", (ArrayList)new BinaryFormatter().Deserialize(file));
+            Panels.Call(panel, "saveSettingsOpen");
+            Assert.True(Panels.Get<RadioButton>(panel, "radioBtnDreifach").Checked);
+            Assert.Equal(7, Panels.Get<NumericUpDown>(panel, "numUpDownL3").Value);
+        }
+    }
+
+    public class Panel3DTests
+    {
+        [Fact]
+        public void WidthChangeRedrawsInThe3DColour()
+        {
+            List<int> raised = new List<int>();
+            frm3D panel = new frm3D();
+            panel.OnDelegateDraw += t => raised.Add(t);
+            Panels.Embed(panel);
+            raised.Clear();
+            Panels.Get<NumericUpDown>(panel, "numUpDownL1").Value = 12;
+            Assert.Contains(10, raised);
+            Assert.Equal(12 * 0.3528f, CAttr.my3Pen, 3);
+
+            CAttr.rot3D = 200; CAttr.gruen3D = 0; CAttr.blau3D = 0;
+            Bitmap bmp = Draw.Frame(new CdreiDDraw().DreiDbox);
+            Color edge = bmp.GetPixel(bmp.Width / 2, 0);
+            Assert.True(edge.R > 150 && edge.G < 100 && edge.B < 100, edge.ToString());
+            Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(bmp.Width / 2, bmp.Height / 2).ToArgb());
+        }
+    }
+}
