@@ -90,3 +90,47 @@ namespace MAGIC_Frames.Tests
         }
     }
 }
+
+namespace MAGIC_Frames.Tests
+{
+    public class SchmuckPanelTests
+    {
+        [Fact]
+        public void GalleryTwoPreviewClickChoosesItsIndex()
+        {
+            if (CAttr.schmuckPathArray.Count == 0) new CSchmuckLoad().SetSchmuckPathAndAddToArray();
+            List<int> raised = new List<int>();
+            frmSchmuck panel = new frmSchmuck();
+            panel.OnDelegateDraw += t => raised.Add(t);
+            Panels.Embed(panel);
+            Panels.Call(panel, "btnZRII_Click", null, System.EventArgs.Empty);
+            Panel preview = Panels.Get<Panel>(panel, "panel26");
+            raised.Clear();
+            Panels.Call(panel, "panelClick2", preview, System.EventArgs.Empty);
+            Assert.Equal(System.Convert.ToInt32(preview.Tag), CAttr.indexPanelII);
+            Assert.Equal(4, CAttr.indexPanelII);
+            Assert.Contains(5, raised);
+        }
+    }
+
+    public class ShadowPanelTests
+    {
+        [Fact]
+        public void GroupTwoVariantThreeSetsOnlyItsFlag()
+        {
+            List<int> raised = new List<int>();
+            frmShadow panel = new frmShadow();
+            panel.OnDelegateDraw += t => raised.Add(t);
+            Panels.Embed(panel);
+            Panels.Call(panel, "btnSRII_Click", null, System.EventArgs.Empty);
+            Panels.Get<RadioButton>(panel, "rbVar3II").Checked = true;
+            raised.Clear();
+            Panels.Call(panel, "panel2Click", Panels.Get<Panel>(panel, "panelC2"), System.EventArgs.Empty);
+            Assert.True(CAttr.SR06v3);
+            Assert.False(CAttr.SR06v1);
+            Assert.False(CAttr.SR05v3);
+            Assert.False(CAttr.SR01v1);
+            Assert.Contains(2, raised);
+        }
+    }
+}
