@@ -91,7 +91,7 @@ namespace MAGIC_Frames
                 if ((file.Extension == ".png") | (file.Extension == ".jpg")) {
                     // Each Bitmap built from a path keeps its file open for as long as the bitmap
                     // lives.
-                    CAttr.textureArray.Add(new Bitmap(strDir + "\\" + file.Name));
+                    CAttr.textureArray.Add(new Bitmap(file.FullName));
                 }
 
             }
@@ -122,7 +122,7 @@ namespace MAGIC_Frames
                     if ((file.Extension == ".png") | (file.Extension == ".jpg")) {
                         // elementsArray and elementsFileNameArray are filled in the same step, so
                         // the same index refers to an image and its file name.
-                        CAttr.elementsArray.Add(new Bitmap(diridx + "\\" + file.Name));
+                        CAttr.elementsArray.Add(new Bitmap(file.FullName));
                         Application.DoEvents();
                         CAttr.elementsFileNameArray.Add(file.Name);
                     }

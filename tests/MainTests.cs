@@ -1,0 +1,70 @@
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MAGIC_Frames.Tests
+{
+    public class MainTests
+    {
+        /// <summary>The main window as SplashModul starts it: made first, shown once the lists are loaded.</summary>
+        static frmMain Start()
+        {
+            frmMain main = new frmMain();
+            if (CAttr.textureArray.Count == 0) CAttr.textureArray.Add(new Bitmap(8, 8));
+            if (CAttr.schmuckPathArray.Count == 0) new CSchmuckLoad().SetSchmuckPathAndAddToArray();
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        static frmMain NewFrame()
+        {
+            frmMain main = Start();
+            Settings settings = Panels.Get<Settings>(main, "settings");
+            // What dlgNew's OK writes into the settings.
+            settings.boxBreite = 100;
+            settings.boxHoehe = 70;
+            settings.whatAktRes = 150;
+            main.NeuerRahmen();
+            return main;
+        }
+
+        [Fact]
+        public void NewFrameHasItsSizeAndFollowsTheLinePanel()
+        {
+            frmMain main = NewFrame();
+            Assert.Equal(new Size(591, 413), main.bild.Size);
+            Assert.Equal(150, main.bild.HorizontalResolution, 1);
+            Assert.True(main.formLineBox.Visible);
+            Bitmap vorher = main.bild;
+            Panels.Get<NumericUpDown>(main.formLineBox, "numUpDownL1").Value = 20;
+            Assert.NotSame(vorher, main.bild);
+            // 20 pt is about 7 mm, 41 pixels at 150 dpi.
+            Assert.Equal(Color.Black.ToArgb(), main.bild.GetPixel(main.bild.Width / 2, 35).ToArgb());
+            main.Close();
+        }
+
+        [Fact]
+        public void SavedPictureReadsBack()
+        {
+            frmMain main = NewFrame();
+            string datei = Path.Combine(Path.GetTempPath(), "rahmen_test.png");
+            main.BildSpeichern(datei);
+            using (Bitmap gelesen = new Bitmap(datei))
+                Assert.Equal(main.bild.Size, gelesen.Size);
+            main.Close();
+        }
+
+        [Fact]
+        public void InfoSaysShareware()
+        {
+            frmMain main = Start();
+            dlgUeber info = new dlgUeber(Panels.Get<Settings>(main, "settings"), main);
+            info.Show(main);
+            Assert.False(CAttr.myLicense.shareWare);
+            Assert.Equal("Dies ist eine Shareware-Version", Panels.Get<Label>(info, "lblSerial").Text);
+            main.Close();
+        }
+    }
+}
