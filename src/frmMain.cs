@@ -207,6 +207,7 @@ namespace MAGIC_Frames
                 switch (imgType)
                 {
                     case 1: new CUniDraw().EinfachBox(g, CAttr.breite, CAttr.hoehe); break;
+                    case 2: new CShadowDraw().SchattenBox(g, CAttr.breite, CAttr.hoehe); break;
                     case 4: new CSchmuckDraw().SchmuckBox(g, CAttr.breite, CAttr.hoehe); break;
                     case 5: new CSchmuckDraw().SchmuckBox2(g, CAttr.breite, CAttr.hoehe); break;
                     case 6: new CSchmuckDrawI().SchmuckBox3(g, CAttr.breite, CAttr.hoehe); break;
