@@ -26,6 +26,7 @@ namespace MAGIC_Frames
         public frm3D form3D;
         public frmSchmuck formSchmuck;
         public frmShadow formShadow;
+        public frmElements formElements;
         private Form aktivesFenster;
         #endregion
 
@@ -77,6 +78,8 @@ namespace MAGIC_Frames
             formSchmuck.OnDelegateDraw += new frmSchmuck.DelegateDraw(Zeichnen);
             formShadow = (frmShadow)Einbetten(new frmShadow(), "Scha&tten");
             formShadow.OnDelegateDraw += new frmShadow.DelegateDraw(Zeichnen);
+            formElements = (frmElements)Einbetten(new frmElements(), "&Elemente");
+            formElements.OnDelegateDraw += new frmElements.DelegateDraw(Zeichnen);
             Umfaerben(settings.WhatoriginalColor1, settings.WhatoriginalColor2);
             Lizenz();
         }
@@ -208,6 +211,7 @@ namespace MAGIC_Frames
                 {
                     case 1: new CUniDraw().EinfachBox(g, CAttr.breite, CAttr.hoehe); break;
                     case 2: new CShadowDraw().SchattenBox(g, CAttr.breite, CAttr.hoehe); break;
+                    case 3: new CElementsDraw().ElementsBox(g, CAttr.breite, CAttr.hoehe); break;
                     case 4: new CSchmuckDraw().SchmuckBox(g, CAttr.breite, CAttr.hoehe); break;
                     case 5: new CSchmuckDraw().SchmuckBox2(g, CAttr.breite, CAttr.hoehe); break;
                     case 6: new CSchmuckDrawI().SchmuckBox3(g, CAttr.breite, CAttr.hoehe); break;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -13,6 +14,12 @@ namespace MAGIC_Frames.Tests
             frmMain main = new frmMain();
             if (CAttr.textureArray.Count == 0) CAttr.textureArray.Add(new Bitmap(8, 8));
             if (CAttr.schmuckPathArray.Count == 0) new CSchmuckLoad().SetSchmuckPathAndAddToArray();
+            if (CAttr.defaultElementsArray.Count == 0) new CElementsLoad().SetPathAndAddToArray();
+            if (CAttr.elementsArray.Count == 0)
+            {
+                CAttr.elementsArray.Add(new Bitmap(8, 8));
+                CAttr.elementsFileNameArray.Add("bild.png");
+            }
             main.Show();
             Application.DoEvents();
             return main;
@@ -64,6 +71,35 @@ namespace MAGIC_Frames.Tests
             info.Show(main);
             Assert.False(CAttr.myLicense.shareWare);
             Assert.Equal("Dies ist eine Shareware-Version", Panels.Get<Label>(info, "lblSerial").Text);
+            main.Close();
+        }
+    
+        [Fact]
+        public void ElementsPanelDrawsItsBand()
+        {
+            frmMain main = NewFrame();
+            Panels.Call(main, "Zeigen", main.formElements);
+            List<int> raised = new List<int>();
+            main.formElements.OnDelegateDraw += t => raised.Add(t);
+            CAttr.elementsOutline = false;
+            CAttr.objElementsColor.simpleAlpha = 255;
+            CAttr.objElementsColor.simpleColor = Color.Green;
+            main.formElements.lstElemente.SelectedIndex = 5;
+            Assert.Contains(3, raised);
+            Assert.True(CAttr.elementsDefault);
+            Assert.Equal(5, CAttr.indexEisCombo);
+
+            // The band's middle lies 1 + 1 + 10 / 2 pt in from the edge: about 2.5 mm, 14 pixels.
+            int gruen = 0;
+            for (int x = 0; x < main.bild.Width; x++)
+                if (main.bild.GetPixel(x, 14).ToArgb() == Color.Green.ToArgb()) gruen++;
+            Assert.True(gruen > main.bild.Width / 4, gruen.ToString());
+            Assert.Equal(Color.White.ToArgb(), main.bild.GetPixel(main.bild.Width / 2, main.bild.Height / 2).ToArgb());
+
+            int bild = main.formElements.lstElemente.Items.Count - 1;
+            main.formElements.lstElemente.SelectedIndex = bild;
+            Assert.False(CAttr.elementsDefault);
+            Assert.Same(CAttr.elementsArray[CAttr.elementsArray.Count - 1], CAttr.img);
             main.Close();
         }
     }
