@@ -1332,6 +1332,7 @@ namespace MAGIC_Frames {
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 3, MatrixOrder.Append);
 			gpsm.Transform(matrix);
+			gpsm12.AddPath(gpsm, false);
 			matrix.Reset();
 
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[23]), false);
@@ -1350,6 +1351,7 @@ namespace MAGIC_Frames {
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 3, MatrixOrder.Append);
 			gpsm.Transform(matrix);
+			gpsm13.AddPath(gpsm, false);
 			matrix.Reset();
 
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[25]), false);

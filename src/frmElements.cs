@@ -142,7 +142,9 @@ namespace MAGIC_Frames
 			Rectangle r = new Rectangle(e.Bounds.X + 2, e.Bounds.Y + 2, 110, e.Bounds.Height - 4);
 			if (e.Index < CAttr.defaultElementsListBoxArray.Count)
 			{
-				GraphicsPath streifen = (GraphicsPath)((GraphicsPath)CAttr.defaultElementsListBoxArray[e.Index]).Clone();
+				// Element 04 to Element 17 have their own corner pieces; their strips show them.
+				bool ecke = e.Index >= 4 && e.Index - 4 < CAttr.defaultEleCornerListBoxArr.Count;
+				GraphicsPath streifen = (GraphicsPath)((GraphicsPath)(ecke ? CAttr.defaultEleCornerListBoxArr[e.Index - 4] : CAttr.defaultElementsListBoxArray[e.Index])).Clone();
 				RectangleF b = streifen.GetBounds();
 				float f = Math.Min(r.Width / Math.Max(b.Width, 1), r.Height / Math.Max(b.Height, 1));
 				Matrix m = new Matrix();

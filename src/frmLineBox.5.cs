@@ -578,8 +578,6 @@ namespace MAGIC_Frames
 
 			chkRU1_3.Checked   = true;
 
-			einfach_Rahmen();
-
 			box1_bool_Variablen();
 			box2_bool_Variablen();
 			box3_bool_Variablen();
@@ -629,6 +627,7 @@ namespace MAGIC_Frames
 			checkBoxFill1.Checked = false;
 			checkBoxFill2.Checked = false;
 			checkBoxFill3.Checked = false;
+			einfach_Rahmen();
 	
 			CAttr.objBrush1.setDefaultValues();
 			CAttr.objBrush2.setDefaultValues();

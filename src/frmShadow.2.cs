@@ -496,16 +496,16 @@ namespace MAGIC_Frames
 				this.picLSlinksII.Visible = true;
 				this.picLSrechtsII.Visible = true;
 				this.picLSuntenII.Visible = true;
-				// The reset writes the shared picLS*Type fields and repaints the picLS* controls
-				// without the II suffix. These fields are shared with the other preview sets.
+				// The reset writes the shared picLS*Type fields and repaints this set's previews.
+				// These fields are shared with the other preview sets.
 				this.picLSoType = 1;
-				this.picLSoben.Invalidate();
+				this.picLSobenII.Invalidate();
 				this.picLSlType = 1;
-				this.picLSlinks.Invalidate();
+				this.picLSlinksII.Invalidate();
 				this.picLSrType = 1;
-				this.picLSrechts.Invalidate();
+				this.picLSrechtsII.Invalidate();
 				this.picLSuType = 1;
-				this.picLSunten.Invalidate();
+				this.picLSuntenII.Invalidate();
 			}
 			// Variante 1 pair: 2 on the picked side, 1 elsewhere. This matches the defaults
 			// written by the SR05 to SR08 handlers.
@@ -575,13 +575,13 @@ namespace MAGIC_Frames
 				this.picLSrechtsII.Visible = true;
 				this.picLSuntenII.Visible = true;
 				this.picLSoType = 1;
-				this.picLSoben.Invalidate();
+				this.picLSobenII.Invalidate();
 				this.picLSlType = 1;
-				this.picLSlinks.Invalidate();
+				this.picLSlinksII.Invalidate();
 				this.picLSrType = 1;
-				this.picLSrechts.Invalidate();
+				this.picLSrechtsII.Invalidate();
 				this.picLSuType = 1;
-				this.picLSunten.Invalidate();
+				this.picLSuntenII.Invalidate();
 			}
 			if (rbSR05.Checked)
 			{
@@ -648,13 +648,13 @@ namespace MAGIC_Frames
 				this.picLSrechtsII.Visible = true;
 				this.picLSuntenII.Visible = true;
 				this.picLSoType = 1;
-				this.picLSoben.Invalidate();
+				this.picLSobenII.Invalidate();
 				this.picLSlType = 1;
-				this.picLSlinks.Invalidate();
+				this.picLSlinksII.Invalidate();
 				this.picLSrType = 1;
-				this.picLSrechts.Invalidate();
+				this.picLSrechtsII.Invalidate();
 				this.picLSuType = 1;
-				this.picLSunten.Invalidate();
+				this.picLSuntenII.Invalidate();
 			}
 			if (rbSR05.Checked)
 			{
@@ -721,13 +721,13 @@ namespace MAGIC_Frames
 				this.picLSrechtsII.Visible = true;
 				this.picLSuntenII.Visible = true;
 				this.picLSoType = 1;
-				this.picLSoben.Invalidate();
+				this.picLSobenII.Invalidate();
 				this.picLSlType = 1;
-				this.picLSlinks.Invalidate();
+				this.picLSlinksII.Invalidate();
 				this.picLSrType = 1;
-				this.picLSrechts.Invalidate();
+				this.picLSrechtsII.Invalidate();
 				this.picLSuType = 1;
-				this.picLSunten.Invalidate();
+				this.picLSuntenII.Invalidate();
 			}
 			if (rbSR05.Checked)
 			{
@@ -1044,13 +1044,13 @@ namespace MAGIC_Frames
 				// This resets the same shared picLS*Type fields as the second set. A variant
 				// change in either set sets all four line sides back to type 1.
 				this.picLSoType = 1;
-				this.picLSoben.Invalidate();
+				this.picLSobenIII.Invalidate();
 				this.picLSlType = 1;
-				this.picLSlinks.Invalidate();
+				this.picLSlinksIII.Invalidate();
 				this.picLSrType = 1;
-				this.picLSrechts.Invalidate();
+				this.picLSrechtsIII.Invalidate();
 				this.picLSuType = 1;
-				this.picLSunten.Invalidate();
+				this.picLSuntenIII.Invalidate();
 			}
 			// If none of rbSR09 to rbSR12 is checked, the A3 to D3 types keep their previous
 			// values.
@@ -1114,13 +1114,13 @@ namespace MAGIC_Frames
 				this.picLSrechtsIII.Visible = true;
 				this.picLSuntenIII.Visible = true;
 				this.picLSoType = 1;
-				this.picLSoben.Invalidate();
+				this.picLSobenIII.Invalidate();
 				this.picLSlType = 1;
-				this.picLSlinks.Invalidate();
+				this.picLSlinksIII.Invalidate();
 				this.picLSrType = 1;
-				this.picLSrechts.Invalidate();
+				this.picLSrechtsIII.Invalidate();
 				this.picLSuType = 1;
-				this.picLSunten.Invalidate();
+				this.picLSuntenIII.Invalidate();
 			}
 			if (rbSR09.Checked)
 			{
@@ -1182,13 +1182,13 @@ namespace MAGIC_Frames
 				this.picLSrechtsIII.Visible = true;
 				this.picLSuntenIII.Visible = true;
 				this.picLSoType = 1;
-				this.picLSoben.Invalidate();
+				this.picLSobenIII.Invalidate();
 				this.picLSlType = 1;
-				this.picLSlinks.Invalidate();
+				this.picLSlinksIII.Invalidate();
 				this.picLSrType = 1;
-				this.picLSrechts.Invalidate();
+				this.picLSrechtsIII.Invalidate();
 				this.picLSuType = 1;
-				this.picLSunten.Invalidate();
+				this.picLSuntenIII.Invalidate();
 			}
 			if (rbSR09.Checked)
 			{
@@ -1250,13 +1250,13 @@ namespace MAGIC_Frames
 				this.picLSrechtsIII.Visible = true;
 				this.picLSuntenIII.Visible = true;
 				this.picLSoType = 1;
-				this.picLSoben.Invalidate();
+				this.picLSobenIII.Invalidate();
 				this.picLSlType = 1;
-				this.picLSlinks.Invalidate();
+				this.picLSlinksIII.Invalidate();
 				this.picLSrType = 1;
-				this.picLSrechts.Invalidate();
+				this.picLSrechtsIII.Invalidate();
 				this.picLSuType = 1;
-				this.picLSunten.Invalidate();
+				this.picLSuntenIII.Invalidate();
 			}
 			if (rbSR09.Checked)
 			{

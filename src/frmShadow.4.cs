@@ -269,7 +269,7 @@ namespace MAGIC_Frames
 
 			groupBox14.Text = "Linienstärke I";
 
-			groupBox24.Text = "Variante 1";
+			groupBox27.Text = "Variante 1";
 
 			rbLSgleichIII.Visible = true;
 			rbLSeinzelnIII.Visible = true;
@@ -322,8 +322,8 @@ namespace MAGIC_Frames
 			CAttr.myPen3 = Convert.ToSingle(nUDL14.Value) * 0.3528f;
 			CAttr.myPen4 = Convert.ToSingle(nUDL15.Value) * 0.3528f;
 
-			gB19.Text = "Linienstärke II";
-			groupBox24.Text = "Variante 2";
+			groupBox14.Text = "Linienstärke II";
+			groupBox27.Text = "Variante 2";
 
 			if (rbLSgleichIII.Checked)
 			{
@@ -370,8 +370,8 @@ namespace MAGIC_Frames
 			//Linie 1
 			CAttr.myPen1 = Convert.ToSingle(nUDL13.Value) * 0.3528f;
 
-			gB19.Text = "Linienstärke III";
-			groupBox24.Text = "Variante 3";
+			groupBox14.Text = "Linienstärke III";
+			groupBox27.Text = "Variante 3";
 
 			if (rbLSgleichIII.Checked)
 			{
@@ -419,8 +419,8 @@ namespace MAGIC_Frames
 			CAttr.myPen3 = Convert.ToSingle(nUDL14.Value) * 0.3528f;
 			CAttr.myPen4 = Convert.ToSingle(nUDL15.Value) * 0.3528f;
 
-			gB19.Text = "Linienstärke IV";
-			groupBox24.Text = "Variante 4";
+			groupBox14.Text = "Linienstärke IV";
+			groupBox27.Text = "Variante 4";
 
 			if (rbLSgleichIII.Checked)
 			{
@@ -514,7 +514,7 @@ namespace MAGIC_Frames
 			}
 			if (!rbLSgleich.Checked && rbVar4.Checked)
 			{
-				picLSoType = 2;
+				picLSlType = 2;
 				picLSlinks.Invalidate();
 
 			}
@@ -623,7 +623,7 @@ namespace MAGIC_Frames
 			}
 			if (!rbLSgleichII.Checked && rbVar4II.Checked)
 			{
-				picLSoType = 2;
+				picLSlType = 2;
 				picLSlinksII.Invalidate();
 
 			}
@@ -731,7 +731,7 @@ namespace MAGIC_Frames
 			}
 			if (!rbLSgleichIII.Checked && rbVar4III.Checked)
 			{
-				picLSoType = 2;
+				picLSlType = 2;
 				picLSlinksIII.Invalidate();
 
 			}

@@ -339,6 +339,7 @@ namespace MAGIC_Frames
 			this.rbSR03.Cursor = System.Windows.Forms.Cursors.Hand;
 			resources.ApplyResources(this.rbSR03, "rbSR03");
 			this.rbSR03.Name = "rbSR03";
+			this.rbSR03.CheckedChanged += new System.EventHandler(this.rbSR03_CheckedChanged);
 			this.rbSR03.UseVisualStyleBackColor = false;
 			// 
 			// rbSR01
@@ -347,6 +348,7 @@ namespace MAGIC_Frames
 			this.rbSR01.Cursor = System.Windows.Forms.Cursors.Hand;
 			resources.ApplyResources(this.rbSR01, "rbSR01");
 			this.rbSR01.Name = "rbSR01";
+			this.rbSR01.CheckedChanged += new System.EventHandler(this.rbSR01_CheckedChanged);
 			this.rbSR01.UseVisualStyleBackColor = false;
 			// 
 			// rbSR02
@@ -355,6 +357,7 @@ namespace MAGIC_Frames
 			this.rbSR02.Cursor = System.Windows.Forms.Cursors.Hand;
 			resources.ApplyResources(this.rbSR02, "rbSR02");
 			this.rbSR02.Name = "rbSR02";
+			this.rbSR02.CheckedChanged += new System.EventHandler(this.rbSR02_CheckedChanged);
 			this.rbSR02.UseVisualStyleBackColor = false;
 			// 
 			// rbSR04
@@ -363,6 +366,7 @@ namespace MAGIC_Frames
 			this.rbSR04.Cursor = System.Windows.Forms.Cursors.Hand;
 			resources.ApplyResources(this.rbSR04, "rbSR04");
 			this.rbSR04.Name = "rbSR04";
+			this.rbSR04.CheckedChanged += new System.EventHandler(this.rbSR04_CheckedChanged);
 			this.rbSR04.UseVisualStyleBackColor = false;
 			// 
 			// rbVar4
@@ -846,6 +850,7 @@ namespace MAGIC_Frames
 			this.btnCancel.BackColor = System.Drawing.Color.SteelBlue;
 			resources.ApplyResources(this.btnCancel, "btnCancel");
 			this.btnCancel.Name = "btnCancel";
+			this.btnCancel.Click += new System.EventHandler(this.button1_Click);
 			this.btnCancel.UseVisualStyleBackColor = false;
 			// 
 			// SRIchecked
@@ -1105,24 +1110,28 @@ namespace MAGIC_Frames
 			// 
 			resources.ApplyResources(this.rbSR10, "rbSR10");
 			this.rbSR10.Name = "rbSR10";
+			this.rbSR10.CheckedChanged += new System.EventHandler(this.rbSR10_CheckedChanged);
 			this.rbSR10.Cursor = System.Windows.Forms.Cursors.Hand;
 			// 
 			// rbSR09
 			// 
 			resources.ApplyResources(this.rbSR09, "rbSR09");
 			this.rbSR09.Name = "rbSR09";
+			this.rbSR09.CheckedChanged += new System.EventHandler(this.rbSR09_CheckedChanged);
 			this.rbSR09.Cursor = System.Windows.Forms.Cursors.Hand;
 			// 
 			// rbSR11
 			// 
 			resources.ApplyResources(this.rbSR11, "rbSR11");
 			this.rbSR11.Name = "rbSR11";
+			this.rbSR11.CheckedChanged += new System.EventHandler(this.rbSR11_CheckedChanged);
 			this.rbSR11.Cursor = System.Windows.Forms.Cursors.Hand;
 			// 
 			// rbSR12
 			// 
 			resources.ApplyResources(this.rbSR12, "rbSR12");
 			this.rbSR12.Name = "rbSR12";
+			this.rbSR12.CheckedChanged += new System.EventHandler(this.rbSR12_CheckedChanged);
 			this.rbSR12.Cursor = System.Windows.Forms.Cursors.Hand;
 			// 
 			// groupBox10
@@ -1628,24 +1637,28 @@ namespace MAGIC_Frames
 			this.rbSR08.Cursor = System.Windows.Forms.Cursors.Hand;
 			resources.ApplyResources(this.rbSR08, "rbSR08");
 			this.rbSR08.Name = "rbSR08";
+			this.rbSR08.CheckedChanged += new System.EventHandler(this.rbSR08_CheckedChanged);
 			// 
 			// rbSR07
 			// 
 			this.rbSR07.Cursor = System.Windows.Forms.Cursors.Hand;
 			resources.ApplyResources(this.rbSR07, "rbSR07");
 			this.rbSR07.Name = "rbSR07";
+			this.rbSR07.CheckedChanged += new System.EventHandler(this.rbSR07_CheckedChanged);
 			// 
 			// rbSR06
 			// 
 			this.rbSR06.Cursor = System.Windows.Forms.Cursors.Hand;
 			resources.ApplyResources(this.rbSR06, "rbSR06");
 			this.rbSR06.Name = "rbSR06";
+			this.rbSR06.CheckedChanged += new System.EventHandler(this.rbSR06_CheckedChanged);
 			// 
 			// rbSR05
 			// 
 			this.rbSR05.Cursor = System.Windows.Forms.Cursors.Hand;
 			resources.ApplyResources(this.rbSR05, "rbSR05");
 			this.rbSR05.Name = "rbSR05";
+			this.rbSR05.CheckedChanged += new System.EventHandler(this.rbSR05_CheckedChanged);
 			// 
 			// gB15
 			// 

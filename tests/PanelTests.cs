@@ -48,6 +48,20 @@ namespace MAGIC_Frames.Tests
         }
 
         [Fact]
+        public void StandardEnablesOnlyLineOne()
+        {
+            frmLineBox panel = NewPanel(new List<int>());
+            Panels.Get<RadioButton>(panel, "radioBtnDreifach").Checked = true;
+            Panels.Get<CheckBox>(panel, "checkBoxLin").Checked = false;
+            panel.setDefault();
+            Assert.True(Panels.Get<NumericUpDown>(panel, "numUpDownL1").Enabled);
+            Assert.False(Panels.Get<NumericUpDown>(panel, "numUpDownL2").Enabled);
+            Assert.False(Panels.Get<NumericUpDown>(panel, "numUpDownL3").Enabled);
+            Assert.False(Panels.Get<Button>(panel, "btnFarbeLin2").Enabled);
+            Assert.False(Panels.Get<CheckBox>(panel, "checkBoxLin").Enabled);
+        }
+
+        [Fact]
         public void SavedFrameOpensAgain()
         {
             frmLineBox panel = NewPanel(new List<int>());
@@ -131,6 +145,19 @@ namespace MAGIC_Frames.Tests
             Assert.False(CAttr.SR05v3);
             Assert.False(CAttr.SR01v1);
             Assert.Contains(2, raised);
+        }
+
+        [Fact]
+        public void ShapeClickUpdatesCaptionAndPreview()
+        {
+            frmShadow panel = new frmShadow();
+            panel.OnDelegateDraw += t => { };
+            Panels.Embed(panel);
+            Panels.Call(panel, "btnSRI_Click", null, System.EventArgs.Empty);
+            Panels.Call(panel, "panel1Click", Panels.Get<Panel>(panel, "panelC"), System.EventArgs.Empty);
+            Assert.Equal("SR02", Panels.Get<GroupBox>(panel, "groupBox19").Text);
+            Assert.Equal(2, panel.picBType);
+            Assert.Equal(1, panel.picAType);
         }
     }
 }
