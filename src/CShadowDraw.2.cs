@@ -118,6 +118,12 @@ namespace MAGIC_Frames
 			{
 				fuellen(g, inhaltPfad, CAttr.objShadowFill1, CAttr.gradientBrushShadowFill1, CAttr.hatchBrushShadowFill1, CAttr.textureBrushShadowFill1);
 			}
+			else
+			{
+				// Without a fill of its own the picture is white, as in the tiles, and covers
+				// the shadow behind it.
+				g.FillPath(Brushes.White, inhaltPfad);
+			}
 
 			RectangleF[] seiten = {
 				new RectangleF(bild.Left, bild.Top, bild.Width, linie[0]),
