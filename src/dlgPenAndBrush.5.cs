@@ -219,6 +219,7 @@ namespace MAGIC_Frames
 		}
 		private void comboBoxHatch_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
+			myHatchBrush=(HatchBrush)(hatchArray[comboBoxHatch.SelectedIndex]);
 			Draw();
 		}
 		private void btnColHatchFor_Click(object sender, System.EventArgs e)
@@ -337,6 +338,7 @@ namespace MAGIC_Frames
 		}
 		private void comboBoxTexture_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
+			img=(System.Drawing.Image)(CAttr.textureArray[comboBoxTexture.SelectedIndex]);
 			if (radioBtnTexture.Checked)
 			{
 				Draw();

@@ -102,5 +102,35 @@ namespace MAGIC_Frames.Tests
             Assert.Same(CAttr.elementsArray[CAttr.elementsArray.Count - 1], CAttr.img);
             main.Close();
         }
+
+        [Fact]
+        public void FillPatternAndTextureFromTheLinePanelsDialog()
+        {
+            Bitmap rot = new Bitmap(256, 256);
+            using (Graphics g = Graphics.FromImage(rot)) g.Clear(Color.Red);
+            CAttr.textureArray.Add(rot);
+            frmMain main = NewFrame();
+            Panels.Get<CheckBox>(main.formLineBox, "checkBoxFill1").Checked = true;
+            Panels.Call(main.formLineBox, "btnFill1_Click", null, System.EventArgs.Empty);
+            dlgPenAndBrush pen = Panels.Get<dlgPenAndBrush>(main.formLineBox, "formPenAndBrush");
+
+            pen.radioBtnHatch.Checked = true;
+            int schwarz = 0, weiss = 0;
+            for (int y = main.bild.Height / 4; y < main.bild.Height * 3 / 4; y++)
+            {
+                int argb = main.bild.GetPixel(main.bild.Width / 2, y).ToArgb();
+                if (argb == Color.Black.ToArgb()) schwarz++;
+                if (argb == Color.White.ToArgb()) weiss++;
+            }
+            Assert.True(schwarz > 5 && weiss > 5, schwarz + " / " + weiss);
+
+            // At the default 3 % libgdiplus paints a scaled-down texture brush as nothing.
+            pen.scaleTexture = 0.1f;
+            Panels.Get<ComboBox>(pen, "comboBoxTexture").SelectedIndex = CAttr.textureArray.IndexOf(rot);
+            pen.radioBtnTexture.Checked = true;
+            Assert.Equal(Color.Red.ToArgb(), main.bild.GetPixel(main.bild.Width / 2, main.bild.Height / 2).ToArgb());
+            CAttr.textureArray.Remove(rot);
+            main.Close();
+        }
     }
 }
