@@ -1339,12 +1339,12 @@ namespace MAGIC_Frames
             for (int i = 0; i < anzahlObjekte; i++)
             {
                 matrix.Translate(0, i * (elementsBreiteT + gapElements), MatrixOrder.Append);
-                matrix.RotateAt(CAttr.rotateRechtsRund, new PointF(elementsHoeheT / 2, i * (elementsHoeheT + gapElements) + elementsBreiteT / 2), MatrixOrder.Append);
+                matrix.RotateAt(CAttr.rotateRechtsRund, new PointF(elementsHoeheT / 2, i * (elementsBreiteT + gapElements) + elementsBreiteT / 2), MatrixOrder.Append);
                 path1.Transform(matrix);
                 drawAndFillElements(g, path1);
                 matrix.Reset();
                 matrix.Translate(0, -(i * (elementsBreiteT + gapElements)), MatrixOrder.Append);
-                matrix.RotateAt(-CAttr.rotateRechtsRund, new PointF(elementsHoeheT / 2, i * (elementsHoeheT + gapElements) + elementsBreiteT / 2), MatrixOrder.Prepend);
+                matrix.RotateAt(-CAttr.rotateRechtsRund, new PointF(elementsHoeheT / 2, i * (elementsBreiteT + gapElements) + elementsBreiteT / 2), MatrixOrder.Prepend);
             }
             g.Restore(state2);
             #endregion RECHTS
@@ -1353,13 +1353,13 @@ namespace MAGIC_Frames
             g.TranslateTransform(CAttr.myElementsPen1 + CAttr.zwElements1, CAttr.myElementsPen1 + CAttr.zwElements1 + rundParameter);
             for (int i = 0; i < anzahlObjekte; i++)
             {
-                matrix.Translate(0, i * (elementsHoeheT + gapElements), MatrixOrder.Append);
-                matrix.RotateAt(CAttr.rotateLinksRund, new PointF(elementsHoeheT / 2, i * (elementsHoeheT + gapElements) + elementsBreiteT / 2), MatrixOrder.Append);
+                matrix.Translate(0, i * (elementsBreiteT + gapElements), MatrixOrder.Append);
+                matrix.RotateAt(CAttr.rotateLinksRund, new PointF(elementsHoeheT / 2, i * (elementsBreiteT + gapElements) + elementsBreiteT / 2), MatrixOrder.Append);
                 path1.Transform(matrix);
                 drawAndFillElements(g, path1);
                 matrix.Reset();
-                matrix.Translate(0, -(i * (elementsHoeheT + gapElements)), MatrixOrder.Append);
-                matrix.RotateAt(-CAttr.rotateLinksRund, new PointF(elementsHoeheT / 2, i * (elementsHoeheT + gapElements) + elementsBreiteT / 2), MatrixOrder.Prepend);
+                matrix.Translate(0, -(i * (elementsBreiteT + gapElements)), MatrixOrder.Append);
+                matrix.RotateAt(-CAttr.rotateLinksRund, new PointF(elementsHoeheT / 2, i * (elementsBreiteT + gapElements) + elementsBreiteT / 2), MatrixOrder.Prepend);
             }
             g.Restore(state3);
             #endregion LINKS
