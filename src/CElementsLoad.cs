@@ -1373,7 +1373,7 @@ namespace MAGIC_Frames {
 			gpsm14.AddPath(gpsm, false);
 			matrix.Reset();
 
-			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[21]), false);
+			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[27]), false);
 			m1.Scale(0.05f, 0.05f);
 			// A starting offset of -11 with a 19-unit step puts the four copies at 8, 27, 46 and
 			// 65.
