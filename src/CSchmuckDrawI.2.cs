@@ -40,8 +40,6 @@ namespace MAGIC_Frames {
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);
             m.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
-                                                     CAttr.objSchmuckColor.simpleColor)), p);
 
             // After Reset the scale has to go back into m before the translate. The Append steps
             // below expect it to be there already.
@@ -137,8 +135,6 @@ namespace MAGIC_Frames {
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);
             m.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
-                                                     CAttr.objSchmuckColor.simpleColor)), p);
 
             m.Scale(r / 300, r / 300);
             p = CSchmuckPathIV.path(43);
@@ -189,8 +185,6 @@ namespace MAGIC_Frames {
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);
             m.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
-                                                     CAttr.objSchmuckColor.simpleColor)), p);
 
             m.Scale(r / 300, r / 300);
             p = CSchmuckPathV.path(44);
@@ -251,8 +245,6 @@ namespace MAGIC_Frames {
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);
             m.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
-                                                     CAttr.objSchmuckColor.simpleColor)), p);
 
             m.Scale(r / 300, r / 300);
             p = CSchmuckPathV.path(45);
@@ -317,8 +309,6 @@ namespace MAGIC_Frames {
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);
             m.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
-                                                     CAttr.objSchmuckColor.simpleColor)), p);
 
             m.Scale(r / 300, r / 300);
             p = CSchmuckPathV.path(46);
@@ -408,8 +398,6 @@ namespace MAGIC_Frames {
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);
             m.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
-                                                     CAttr.objSchmuckColor.simpleColor)), p);
 
             m.Scale(r / 300, r / 300);
             p = CSchmuckPathV.path(47);
@@ -470,8 +458,6 @@ namespace MAGIC_Frames {
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);
             m.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
-                                                     CAttr.objSchmuckColor.simpleColor)), p);
 
             m.Scale(r / 300, r / 300);
             p = CSchmuckPathV.path(48);
