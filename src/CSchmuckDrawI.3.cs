@@ -75,7 +75,6 @@ namespace MAGIC_Frames
 				gp.Transform(sc);
 				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 				sc.Reset();
-				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
 				// sc was reset to identity above, so each corner builds its transform from
 				// scratch.
@@ -159,7 +158,6 @@ namespace MAGIC_Frames
 				gp.Transform(sc);
 				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 				sc.Reset();
-				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
 				// Matrix starts from identity again after the reset above.
 				sc.Scale(a / 300f, a / 300f);
@@ -238,7 +236,6 @@ namespace MAGIC_Frames
 				gp.Transform(sc);
 				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 				sc.Reset();
-				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
 				sc.Scale(a / 300f, a / 300f);
 				gp = CSchmuckPathVI.path(51);
@@ -314,7 +311,6 @@ namespace MAGIC_Frames
 				gp.Transform(sc);
 				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 				sc.Reset();
-				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
 				sc.Scale(a / 300f, a / 300f);
 				gp = CSchmuckPathVI.path(52);
@@ -382,7 +378,6 @@ namespace MAGIC_Frames
 				gp.Transform(sc);
 				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 				sc.Reset();
-				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
 				sc.Scale(a / 300f, a / 300f);
 				gp = CSchmuckPathVI.path(53);
@@ -472,7 +467,6 @@ namespace MAGIC_Frames
 				gp.Transform(sc);
 				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 				sc.Reset();
-				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
 				sc.Scale(a / 300f, a / 300f);
 				gp = CSchmuckPathVI.path(54);
