@@ -76,8 +76,6 @@ namespace MAGIC_Frames
 
       f.Reset();
 
-      g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), v);
-
       f.Scale(a / 300, a / 300);
 
       v = CSchmuckPathVI.path(55);
@@ -167,8 +165,6 @@ namespace MAGIC_Frames
 
       f.Reset();
 
-      g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), v);
-
       f.Scale(a / 300, a / 300);
 
       v = CSchmuckPathVI.path(56);
@@ -247,8 +243,6 @@ namespace MAGIC_Frames
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), v);
 
       f.Reset();
-
-      g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), v);
 
       f.Scale(a / 300, a / 300);
 
@@ -329,8 +323,6 @@ namespace MAGIC_Frames
 
       f.Reset();
 
-      g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), v);
-
       f.Scale(a / 300, a / 300);
 
       v = CSchmuckPathVI.path(58);
@@ -410,8 +402,6 @@ namespace MAGIC_Frames
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), v);
 
       f.Reset();
-
-      g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), v);
 
       f.Scale(a / 300, a / 300);
 
