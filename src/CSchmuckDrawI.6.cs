@@ -59,7 +59,6 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       // After Reset the matrix is the identity again, so the scale has to be reapplied before
       // building the next corner.
       matrix1.Scale(thickness / 300f, thickness / 300f);
@@ -120,7 +119,6 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Scale(thickness / 300f, thickness / 300f);
       path1 = CSchmuckPathVIII.path(67);
       // The rotation turns the scaled ornament 180 degrees about (breite, hoehe), which lands it
@@ -189,7 +187,6 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Scale(thickness / 300f, thickness / 300f);
       path1 = CSchmuckPathVIII.path(68);
       matrix1.Translate(breite, hoehe, MatrixOrder.Append);
@@ -243,7 +240,6 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Scale(thickness / 300f, thickness / 300f);
       path1 = CSchmuckPathIX.path(69);
       matrix1.Translate(breite, hoehe, MatrixOrder.Append);
@@ -295,7 +291,6 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Scale(thickness / 300f, thickness / 300f);
       path1 = CSchmuckPathVIII.path(70);
       matrix1.Translate(breite, hoehe, MatrixOrder.Append);
@@ -347,7 +342,6 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Scale(thickness / 300f, thickness / 300f);
       path1 = CSchmuckPathVIII.path(71);
       // The shift by (breite, hoehe) followed by the 180-degree turn about that point puts the
