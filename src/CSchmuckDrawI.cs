@@ -321,8 +321,6 @@ namespace MAGIC_Frames {
             // so the scale must be applied again afterwards.
             curve.Reset();
 
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
-
             curve.Scale(d / 300f, d / 300f);
 
             //draw border in bottom right
@@ -408,8 +406,6 @@ namespace MAGIC_Frames {
 
             curve.Reset();
 
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
-
             curve.Scale(d / 300f, d / 300f);
 
             //draw border in bottom right
@@ -484,8 +480,6 @@ namespace MAGIC_Frames {
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
             curve.Reset();
-
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
             curve.Scale(d / 300f, d / 300f);
 
@@ -574,8 +568,6 @@ namespace MAGIC_Frames {
 
             curve.Reset();
 
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
-
             curve.Scale(d / 300f, d / 300f);
 
             //draw border in bottom right
@@ -660,8 +652,6 @@ namespace MAGIC_Frames {
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
             curve.Reset();
-
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
             curve.Scale(d / 300f, d / 300f);
 
