@@ -433,9 +433,9 @@ namespace MAGIC_Frames
 				float rROA_y = rad2_y + einzug + einzug3;					
 				
 				// Same angle setup as border 1, this time based on the radii of border 2.
-				float fRO4 = rad2_y / rad2_x;
+				float fRO4 = Math.Max(rad2_y, 0.05f) / Math.Max(rad2_x, 0.05f);
 				RO4_winkel_a = Convert.ToSingle(Math.Atan(fRO4) / 0.0174532925199433 );
-				float hRO4 = rad2_x / rad2_y;
+				float hRO4 = Math.Max(rad2_x, 0.05f) / Math.Max(rad2_y, 0.05f);
 				RO4_winkel_le = Convert.ToSingle(Math.Atan(hRO4) / 0.0174532925199433);
 				float rROU4_AL_x = rad2_x + Convert.ToSingle((RO4_winkel_a * zw1)/90);
 				float rROU4_AL_y = rad2_y + Convert.ToSingle((RO4_winkel_le* zw1)/90);
@@ -768,9 +768,9 @@ namespace MAGIC_Frames
 				float rROA_x = rad3_x + einzug + einzug3c + einzug3d + einzug3b;
 				float rROA_y = rad3_y + einzug + einzug3c + einzug3d + einzug3b;
 				
-				float fRO4 = rad3_y / rad3_x;
+				float fRO4 = Math.Max(rad3_y, 0.05f) / Math.Max(rad3_x, 0.05f);
 				RO4_winkel_a = Convert.ToSingle(Math.Atan(fRO4) / 0.0174532925199433 );
-				float hRO4 = rad3_x / rad3_y;
+				float hRO4 = Math.Max(rad3_x, 0.05f) / Math.Max(rad3_y, 0.05f);
 				RO4_winkel_le = Convert.ToSingle(Math.Atan(hRO4) / 0.0174532925199433);
 				float rROU4_AL_x = rad3_x + Convert.ToSingle((RO4_winkel_a * zw1)/90);
 				float rROU4_AL_y = rad3_y + Convert.ToSingle((RO4_winkel_le* zw1)/90);
