@@ -69,7 +69,7 @@ namespace MAGIC_Frames
 				// (ties to even). Example: my3Pen 0.1764 gives abst 0.0882, and 0.0882/0.03 =
 				// 2.94, so count = 3. The first loop and the mirrored second loop draw count bands
 				// each.
-				int count = Convert.ToInt32(abst/tabst);
+				int count = Math.Max(1, Convert.ToInt32(abst/tabst));
 				int faktCount = count-2;
 				// Integer step per band from the start colour up to 255. The remainder (redRest,
 				// colRest, blueRest) is spread as an extra +1 over the first bands. Example: red
