@@ -86,6 +86,8 @@ namespace MAGIC_Frames
             g.SmoothingMode = SmoothingMode.AntiAlias;
 
             Rectangle rect = default(Rectangle);
+            rect.Width = ((Control)sender).Width - 2;
+            rect.Height = ((Control)sender).Height - 2;
             var pGP = new GraphicsPath();
             pGP.AddEllipse(rect);
             var pPGB = new PathGradientBrush(pGP);
@@ -104,6 +106,8 @@ namespace MAGIC_Frames
             g.SmoothingMode = SmoothingMode.AntiAlias;
 
             Rectangle rect = default(Rectangle);
+            rect.Width = ((Control)sender).Width - 2;
+            rect.Height = ((Control)sender).Height - 2;
             var pGP = new GraphicsPath();
             pGP.AddEllipse(rect);
             var pPGB = new PathGradientBrush(pGP);
