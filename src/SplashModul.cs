@@ -55,8 +55,8 @@ namespace MAGIC_Frames
             String strDir = Application.StartupPath + "\\03_Textures\\";
             String diridx = Application.StartupPath + "\\02_Elements\\";
 
-            // The main form stays disabled while the folders are read and is enabled only after
-            // the last asset set has been added.
+            // The main form stays disabled while the folders are read and is enabled after the
+            // last asset set has been added, or when a folder is missing.
             mainForm.Enabled = false;
 
             Cursor.Current = Cursors.WaitCursor;
@@ -73,8 +73,9 @@ namespace MAGIC_Frames
             }
             catch {
                 System.Windows.Forms.MessageBox.Show("Pfad für Texturen kann nicht gefunden werden!");
-                // When a folder is missing the method returns early, so the main form is never
-                // shown; ReadEvents still sets it as MainForm and starts the loop.
+                mainForm.Enabled = true;
+                // When a folder is missing the method returns early; ReadEvents still sets the
+                // main form as MainForm and starts the loop, so it is enabled again here.
                 return;
             }
 
@@ -114,6 +115,7 @@ namespace MAGIC_Frames
                 }
                 catch {
                     System.Windows.Forms.MessageBox.Show("Pfad für Elemente kann nicht gefunden werden!");
+                    mainForm.Enabled = true;
                     return;
                 }
 
