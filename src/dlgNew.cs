@@ -156,7 +156,8 @@ namespace MAGIC_Frames
 			// for the new unit.
 			if ((sender.GetType().Name == "TextBox") & (fromComboBreite == false))
 			{
-				if (txtBreite.Text != "")
+				double wertBreite;
+				if ((txtBreite.Text != "") && double.TryParse(txtBreite.Text, out wertBreite))
 				{
 					// Matches on the item text, so these labels must equal the combo items
 					// exactly.
@@ -243,7 +244,8 @@ namespace MAGIC_Frames
 		{
 			if ((sender.GetType().Name == "TextBox") & (fromComboHoehe == false))
 			{
-				if (txtHoehe.Text != "")
+				double wertHoehe;
+				if ((txtHoehe.Text != "") && double.TryParse(txtHoehe.Text, out wertHoehe))
 				{
 					switch (comboHoehe.Text)
 					{
@@ -714,7 +716,8 @@ namespace MAGIC_Frames
 
 		private void txtRes_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			if ((txtRes.Text.Length != 0) && (Convert.ToDouble(txtRes.Text) > 71))
+			double wertRes;
+			if ((txtRes.Text.Length != 0) && double.TryParse(txtRes.Text, out wertRes) && (wertRes > 71))
 			{
 				settings.whatAktRes = Convert.ToDouble(txtRes.Text);
 			}
