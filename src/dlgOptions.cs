@@ -1153,17 +1153,27 @@ namespace MAGIC_Frames
 
 			settings.whatSpaltenUnit    = this.comboSpalte.SelectedIndex;
 
-			settings.whatSpaltenGroesse = Convert.ToSingle(this.txtSpalte.Text);
+			float wert;
+			if(float.TryParse(this.txtSpalte.Text, out wert))
+			{
+				settings.whatSpaltenGroesse = wert;
+			}
 			// Slot 2 is the millimetre value, so the column width is saved both as typed and in
 			// mm.
 			settings.whatSpaltenGroesseMM = Convert.ToSingle(this.unitArrSpalte[2]);
 
 			settings.whatZWUnit = this.comboZW.SelectedIndex;
-			settings.whatZW     = Convert.ToSingle(this.txtZW.Text);
+			if(float.TryParse(this.txtZW.Text, out wert))
+			{
+				settings.whatZW     = wert;
+			}
 			settings.whatZWMM = Convert.ToSingle(this.unitArrZW[2]);
 
 			settings.whatResUnit        = this.comboAufloesung.SelectedIndex;
-			settings.whatRes            = Convert.ToSingle(this.txtAufloesung.Text);
+			if(float.TryParse(this.txtAufloesung.Text, out wert))
+			{
+				settings.whatRes            = wert;
+			}
 
 
 			// PanelColor holds the scheme's first colour. PanelColorII holds the second, which
@@ -1190,7 +1200,8 @@ namespace MAGIC_Frames
 			// from being parsed again and re-rounded.
 			if((sender.GetType().Name == "TextBox") && (fromComboSpalte == false))
 			{
-				if(txtSpalte.Text != "")
+				double wert;
+				if(txtSpalte.Text != "" && double.TryParse(txtSpalte.Text, out wert))
 				{
 					switch(this.comboSpalte.Text)
 					{
@@ -1263,7 +1274,8 @@ namespace MAGIC_Frames
 			// Same scheme as txtSpalte_TextChanged, with comboZW, unitArrZW and fromComboZW.
 			if((sender.GetType().Name == "TextBox") && (fromComboZW == false))
 			{
-				if(txtZW.Text != "")
+				double wert;
+				if(txtZW.Text != "" && double.TryParse(txtZW.Text, out wert))
 				{
 					switch(this.comboZW.Text)
 					{
