@@ -721,7 +721,7 @@ namespace MAGIC_Frames
 			// 
 			// saveFileDialog
 			// 
-			this.saveFileDialog.CheckFileExists = true;
+			this.saveFileDialog.CheckFileExists = false;
 			this.saveFileDialog.FileName = "box";
 			// 
 			// groupBox4
