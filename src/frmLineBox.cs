@@ -795,6 +795,7 @@ namespace MAGIC_Frames
 				CAttr.Fill3D = false;
 				CAttr.Draw3D = false;
 				CAttr.elementsColor = false;
+				CAttr.elementsOutline = false;
 				CAttr.elementsLin1 = false;
 				CAttr.elementsLin2 = false;
 				CAttr.elementsFillBox = false;
@@ -821,6 +822,7 @@ namespace MAGIC_Frames
 				CAttr.Fill3D = false;
 				CAttr.Draw3D = false;
 				CAttr.elementsColor = false;
+				CAttr.elementsOutline = false;
 				CAttr.elementsLin1 = false;
 				CAttr.elementsLin2 = false;
 				CAttr.elementsFillBox = false;
