@@ -488,9 +488,11 @@ namespace MAGIC_Frames
         #region SwitchControlVarianten
         public void btn2LocationUnten()
         {
+            pnSRII.Dock = DockStyle.None;
             pnSRII.Location = new Point(0, pnSRI.Height - btnSRII.Height * 2);
             pnSRII.Anchor = (System.Windows.Forms.AnchorStyles.Bottom |
                                          System.Windows.Forms.AnchorStyles.Left);
+            pnSRIII.Dock = DockStyle.None;
             pnSRIII.Location = new Point(0, btnSRII.Height);
         }
         /// <summary>
@@ -509,6 +511,7 @@ namespace MAGIC_Frames
         void btn3LocationUnten()
         {
             // Group III is placed from the height of group II, one button height above its bottom.
+            pnSRIII.Dock = DockStyle.None;
             pnSRIII.Location = new Point(0, pnSRII.Height - btnSRII.Height);
             pnSRIII.Anchor = (System.Windows.Forms.AnchorStyles.Bottom |
                                           System.Windows.Forms.AnchorStyles.Left);
