@@ -90,9 +90,7 @@ namespace MAGIC_Frames
             myPath.Transform(mx);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
-            // right-top
             mx.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
             // right-bottom
             mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
@@ -174,9 +172,7 @@ namespace MAGIC_Frames
             myPath.Transform(mx);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
-            // right-top
             mx.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
             // right-bottom
             mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
@@ -252,9 +248,7 @@ namespace MAGIC_Frames
             myPath.Transform(mx);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
-            // right-top
             mx.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
             // right-bottom
             mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
@@ -331,9 +325,7 @@ namespace MAGIC_Frames
             myPath.Transform(mx);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
-            // right-top
             mx.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
             // right-bottom
             mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
@@ -410,9 +402,7 @@ namespace MAGIC_Frames
             myPath.Transform(mx);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
-            // right-top
             mx.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
             // right-bottom
             mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
@@ -488,9 +478,7 @@ namespace MAGIC_Frames
             myPath.Transform(mx);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
-            // right-top
             mx.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
             // right-bottom
             mx.Scale(obvilorRadius / 300, obvilorRadius / 300);

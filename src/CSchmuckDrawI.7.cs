@@ -63,7 +63,6 @@ namespace MAGIC_Frames
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path);
 
             matrix.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path);
 
             matrix.Scale(v / 300, v / 300);
 
@@ -136,7 +135,6 @@ namespace MAGIC_Frames
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path);
 
             matrix.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path);
 
             matrix.Scale(v / 300, v / 300);
 
@@ -206,7 +204,6 @@ namespace MAGIC_Frames
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path);
 
             matrix.Reset();
-            g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path);
 
             matrix.Scale(v / 300, v / 300);
 
