@@ -56,6 +56,7 @@ namespace MAGIC_Frames
 				CAttr.Fill3D = false;
 				CAttr.Draw3D = false; 
 				CAttr.elementsColor = false;
+				CAttr.elementsOutline = false;
 				CAttr.elementsLin1 = false;
 				CAttr.elementsLin2 = false;
 				CAttr.elementsFillBox = false;
@@ -82,6 +83,7 @@ namespace MAGIC_Frames
 				CAttr.Fill3D = false;
 				CAttr.Draw3D = false; 
 				CAttr.elementsColor = false;
+				CAttr.elementsOutline = false;
 				CAttr.elementsLin1 = false;
 				CAttr.elementsLin2 = false;
 				CAttr.elementsFillBox = false;
@@ -134,6 +136,7 @@ namespace MAGIC_Frames
 			CAttr.Fill3D = false;
 			CAttr.Draw3D = false; 
 			CAttr.elementsColor = false;
+			CAttr.elementsOutline = false;
 			CAttr.elementsLin1 = false;
 			CAttr.elementsLin2 = false;
 			CAttr.elementsFillBox = false;
@@ -181,6 +184,7 @@ namespace MAGIC_Frames
 			CAttr.Fill3D = false;
 			CAttr.Draw3D = false; 
 			CAttr.elementsColor = false;
+			CAttr.elementsOutline = false;
 			CAttr.elementsLin1 = false;
 			CAttr.elementsLin2 = false;
 			CAttr.elementsFillBox = false;
@@ -229,6 +233,7 @@ namespace MAGIC_Frames
 			CAttr.Draw3D = false; 
 			CAttr.fill3 = true;
 			CAttr.elementsColor = false;
+			CAttr.elementsOutline = false;
 			CAttr.elementsLin1 = false;
 			CAttr.elementsLin2 = false;
 			CAttr.elementsFillBox = false;
