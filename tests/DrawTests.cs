@@ -20,6 +20,28 @@ namespace MAGIC_Frames.Tests
             Assert.Equal(Color.Blue.ToArgb(), edge.ToArgb());
             Assert.Equal(Color.White.ToArgb(), middle.ToArgb());
         }
+
+        [Fact]
+        public void BevelledCornersWithoutRadiusKeepTheSecondFrameABand()
+        {
+            CAttr.box1 = true; CAttr.box2 = true; CAttr.box3 = false;
+            CAttr.rad1_x = CAttr.rad1_y = CAttr.rad2_x = CAttr.rad2_y = 0;
+            CAttr.eckeRO1_2 = CAttr.eckeRU1_2 = CAttr.eckeLU1_2 = CAttr.eckeLO1_2 = false;
+            CAttr.eckeRO2_2 = CAttr.eckeRU2_2 = CAttr.eckeLU2_2 = CAttr.eckeLO2_2 = true;
+            CAttr.myPen = 2; CAttr.myPen2 = 2; CAttr.zw1 = 2;
+            CAttr.solidBrush2 = true; CAttr.gradientBrush2 = false; CAttr.hatchBrush2 = false; CAttr.textureBrush2 = false;
+            CAttr.solidBrushFill1 = false; CAttr.gradientBrushFill1 = false; CAttr.hatchBrushFill1 = false; CAttr.textureBrushFill1 = false;
+            CAttr.solidBrushFill2 = false; CAttr.gradientBrushFill2 = false; CAttr.hatchBrushFill2 = false; CAttr.textureBrushFill2 = false;
+            CAttr.objBrush2.simpleAlpha = 255;
+            CAttr.objBrush2.simpleColor = Color.Red;
+            Bitmap bmp = Draw.Frame(new CUniDraw().EinfachBox);
+            CAttr.box2 = false;
+            CAttr.eckeRO1_2 = CAttr.eckeRU1_2 = CAttr.eckeLU1_2 = CAttr.eckeLO1_2 = true;
+            CAttr.eckeRO2_2 = CAttr.eckeRU2_2 = CAttr.eckeLU2_2 = CAttr.eckeLO2_2 = false;
+            Assert.Equal(Color.Red.ToArgb(), bmp.GetPixel(bmp.Width / 2, Draw.Px(5)).ToArgb());
+            Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(bmp.Width / 2, bmp.Height / 2).ToArgb());
+            Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(bmp.Width / 4, bmp.Height * 3 / 4).ToArgb());
+        }
     }
 }
 

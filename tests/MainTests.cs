@@ -53,6 +53,30 @@ namespace MAGIC_Frames.Tests
         }
 
         [Fact]
+        public void SizeBoxesTakeACommaAlone()
+        {
+            frmMain main = Start();
+            Settings settings = Panels.Get<Settings>(main, "settings");
+            dlgNew neu = new dlgNew(settings, main);
+            foreach (string box in new[] { "txtBreite", "txtHoehe" })
+            {
+                TextBox text = Panels.Get<TextBox>(neu, box);
+                Panels.Call(neu, "eingabeFilter", text, new KeyPressEventArgs(','));
+                text.Text = ",";
+            }
+
+            dlgOptions optionen = new dlgOptions(settings, main);
+            TextBox spalte = Panels.Get<TextBox>(optionen, "txtSpalte");
+            Panels.Call(optionen, "eingabeFilter", spalte, new KeyPressEventArgs(','));
+            spalte.Text = ",";
+            float aufloesung = settings.whatRes;
+            Panels.Get<TextBox>(optionen, "txtAufloesung").Text = "";
+            Panels.Call(optionen, "btnOK_Click", null, System.EventArgs.Empty);
+            Assert.Equal(aufloesung, settings.whatRes);
+            main.Close();
+        }
+
+        [Fact]
         public void SavedPictureReadsBack()
         {
             frmMain main = NewFrame();

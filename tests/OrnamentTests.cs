@@ -32,6 +32,30 @@ namespace MAGIC_Frames.Tests
         }
 
         [Fact]
+        public void SeeThroughOrnamentIsEvenInEveryCorner()
+        {
+            if (CAttr.schmuckPathArray.Count == 0) new CSchmuckLoad().SetSchmuckPathAndAddToArray();
+            CAttr.zierRadius = 20;
+            CAttr.verbindungsLinien = false;
+            CAttr.objSchmuckColor.simpleAlpha = 128;
+            CAttr.objSchmuckColor.simpleColor = Color.Red;
+            CSchmuckDrawI zier = new CSchmuckDrawI();
+            foreach (System.Action<Graphics, float, float> box in new System.Action<Graphics, float, float>[] { zier.SchmuckBox3, zier.SchmuckBox4, zier.SchmuckBox5 })
+                for (int i = 0; i <= 14; i++)
+                {
+                    CAttr.indexPanelIII = CAttr.indexPanelIV = CAttr.indexPanelV = i;
+                    Bitmap bmp = Draw.Frame(box);
+                    int x = bmp.Width - 1 - Draw.Px(1), y = bmp.Height - 1 - Draw.Px(1);
+                    Color links = bmp.GetPixel(Draw.Px(1), Draw.Px(1));
+                    Assert.NotEqual(Color.White.ToArgb(), links.ToArgb());
+                    Assert.Equal(links, bmp.GetPixel(x, Draw.Px(1)));
+                    Assert.Equal(links, bmp.GetPixel(x, y));
+                    Assert.Equal(links, bmp.GetPixel(Draw.Px(1), y));
+                }
+            CAttr.objSchmuckColor.simpleAlpha = 255;
+        }
+
+        [Fact]
         public void ElementsLoadBuildsEveryPiece()
         {
             CAttr.defaultElementsArray.Clear();

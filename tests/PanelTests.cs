@@ -80,6 +80,21 @@ namespace MAGIC_Frames.Tests
             Assert.True(Panels.Get<RadioButton>(panel, "radioBtnDreifach").Checked);
             Assert.Equal(7, Panels.Get<NumericUpDown>(panel, "numUpDownL3").Value);
         }
+
+        [Fact]
+        public void LineTwoColourLeavesTheElementOutline()
+        {
+            frmLineBox panel = NewPanel(new List<int>());
+            // The outline colour of the elements panel was the last one edited.
+            CAttr.elementsOutline = true;
+            CAttr.objElementsOutline.simpleColor = Color.Black;
+            Panels.Call(panel, "btnFarbeLin2_Click", null, System.EventArgs.Empty);
+            dlgPenAndBrush pen = Panels.Get<dlgPenAndBrush>(panel, "formPenAndBrush");
+            pen.simpleColor = Color.Red;
+            Panels.Call(pen, "Draw");
+            Assert.Equal(Color.Red.ToArgb(), CAttr.objBrush2.simpleColor.ToArgb());
+            Assert.Equal(Color.Black.ToArgb(), CAttr.objElementsOutline.simpleColor.ToArgb());
+        }
     }
 
     public class Panel3DTests
@@ -100,6 +115,17 @@ namespace MAGIC_Frames.Tests
             Bitmap bmp = Draw.Frame(new CdreiDDraw().DreiDbox);
             Color edge = bmp.GetPixel(bmp.Width / 2, 0);
             Assert.True(edge.R > 150 && edge.G < 100 && edge.B < 100, edge.ToString());
+            Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(bmp.Width / 2, bmp.Height / 2).ToArgb());
+        }
+
+        [Fact]
+        public void HairlineWidthStillDraws()
+        {
+            frm3D panel = new frm3D();
+            panel.OnDelegateDraw += t => { };
+            Panels.Embed(panel);
+            Panels.Get<NumericUpDown>(panel, "numUpDownL1").Value = 0.04m;
+            Bitmap bmp = Draw.Frame(new CdreiDDraw().DreiDbox);
             Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(bmp.Width / 2, bmp.Height / 2).ToArgb());
         }
     }
@@ -158,6 +184,21 @@ namespace MAGIC_Frames.Tests
             Assert.Equal("SR02", Panels.Get<GroupBox>(panel, "groupBox19").Text);
             Assert.Equal(2, panel.picBType);
             Assert.Equal(1, panel.picAType);
+        }
+
+        [Fact]
+        public void OpenedGroupsFoldBack()
+        {
+            frmShadow panel = new frmShadow();
+            panel.OnDelegateDraw += t => { };
+            Panels.Embed(panel);
+            Panel eins = Panels.Get<Panel>(panel, "pnSRI"), zwei = Panels.Get<Panel>(panel, "pnSRII"), drei = Panels.Get<Panel>(panel, "pnSRIII");
+            int knopf = Panels.Get<Button>(panel, "btnSRII").Height;
+            Panels.Call(panel, "btnSRIII_Click", null, System.EventArgs.Empty);
+            Panels.Call(panel, "btnSRII_Click", null, System.EventArgs.Empty);
+            Assert.Equal(zwei.Height - knopf, drei.Top);
+            Panels.Call(panel, "btnSRI_Click", null, System.EventArgs.Empty);
+            Assert.Equal(eins.Height - 2 * knopf, zwei.Top);
         }
     }
 }
