@@ -23,17 +23,17 @@ namespace MAGIC_Frames
             g.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
             // aktuelle Parameter holen
-            float obvilorRadius = (float)CAttr.zierRadius;
+            float radius = (float)CAttr.zierRadius;
             // Band thicknesses and offsets are fixed fractions of the radius, so the lines keep
             // their position relative to the ornament at any size. With a radius of 30 mm: length
             // is about 0.385, distance about 0.015, distance2 about 1.027 and distance3 about
             // 1.662 mm.
-            float length = obvilorRadius / 78.0F;
-            float length2 = obvilorRadius / 99.0F;
-            float length3 = obvilorRadius / 105.0F;
-            float distance = obvilorRadius / 2000.0F;
-            float distance2 = obvilorRadius / 29.2F;
-            float distance3 = obvilorRadius / 18.05F;
+            float length = radius / 78.0F;
+            float length2 = radius / 99.0F;
+            float length3 = radius / 105.0F;
+            float distance = radius / 2000.0F;
+            float distance2 = radius / 29.2F;
+            float distance3 = radius / 18.05F;
 
             // Each band runs from radius to breite - radius (or hoehe - radius), so it starts and
             // ends where the corner ornaments sit. When breite or hoehe is below 2 * radius, the
@@ -42,30 +42,30 @@ namespace MAGIC_Frames
             {
                 // The top three bands lie distance, distance2 and distance3 below the top edge,
                 // with thickness length, length2 and length3.
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, distance, breite - (2 * obvilorRadius), length);
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, distance2, breite - (2 * obvilorRadius), length2);
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, distance3, breite - (2 * obvilorRadius), length3);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, distance, breite - (2 * radius), length);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, distance2, breite - (2 * radius), length2);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, distance3, breite - (2 * radius), length3);
                 // The left bands reuse the top offsets and thicknesses, turned to run vertically.
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance, obvilorRadius, length, hoehe - (2 * obvilorRadius));
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance2, obvilorRadius, length2, hoehe - (2 * obvilorRadius));
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance3, obvilorRadius, length3, hoehe - (2 * obvilorRadius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance, radius, length, hoehe - (2 * radius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance2, radius, length2, hoehe - (2 * radius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance3, radius, length3, hoehe - (2 * radius));
                 // The right bands start at breite - offset - thickness, so their outer edge sits
                 // the same distance from the right edge as the left bands from the left edge.
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - length - distance, obvilorRadius, length, hoehe - (2 * obvilorRadius));
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - distance2 - length2, obvilorRadius, length2, hoehe - (2 * obvilorRadius));
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - distance3 - length3, obvilorRadius, length3, hoehe - (2 * obvilorRadius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - length - distance, radius, length, hoehe - (2 * radius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - distance2 - length2, radius, length2, hoehe - (2 * radius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - distance3 - length3, radius, length3, hoehe - (2 * radius));
                 // The bottom bands use hoehe - offset - thickness, mirroring the top bands about
                 // the page height.
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, hoehe - length - distance, breite - (2 * obvilorRadius), length);
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, hoehe - distance2 - length2, breite - (2 * obvilorRadius), length2);
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, hoehe - distance3 - length3, breite - (2 * obvilorRadius), length3);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, hoehe - length - distance, breite - (2 * radius), length);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, hoehe - distance2 - length2, breite - (2 * radius), length2);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, hoehe - distance3 - length3, breite - (2 * radius), length3);
             }
 
             // create a matrix for scaling
             System.Drawing.Drawing2D.Matrix mx = new System.Drawing.Drawing2D.Matrix();
             // The stored path is laid out for a radius of 300, so scaling by radius / 300 brings
             // it to the chosen size. A radius of 30 mm gives a factor of 0.1.
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             GraphicsPath myPath = new GraphicsPath();
 
             // left-top
@@ -93,7 +93,7 @@ namespace MAGIC_Frames
             mx.Reset();
 
             // right-bottom
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             myPath = CSchmuckPathVII.path(60);
             // Scale, then move to (breite, hoehe), then turn 180 degrees about that same point. A
             // point (x, y) ends at (breite - s*x, hoehe - s*y), which places the ornament in the
@@ -105,7 +105,7 @@ namespace MAGIC_Frames
 
             // left-bottom
             mx.Reset();
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             myPath = CSchmuckPathVII.path(60);
             // The translation to (0, hoehe) is appended after the scale.
             mx.Translate(0f, hoehe, MatrixOrder.Append);
@@ -133,28 +133,28 @@ namespace MAGIC_Frames
 
 
             // aktuelle Parameter holen
-            float obvilorRadius = (float)CAttr.zierRadius;
+            float radius = (float)CAttr.zierRadius;
             // Only two offset/thickness pairs are used here: the top and bottom bands use length
             // and distance, the left and right bands use length2 and distance2. With a radius of
             // 30 mm the top band is 0.667 mm thick, starting 7.06 mm from the edge.
-            float length = obvilorRadius / 45.0F;
-            float length2 = obvilorRadius / 36.0F;
-            float distance = obvilorRadius / 4.25F;
-            float distance2 = obvilorRadius / 17.4F;
+            float length = radius / 45.0F;
+            float length2 = radius / 36.0F;
+            float distance = radius / 4.25F;
+            float distance2 = radius / 17.4F;
 
             if (CAttr.verbindungsLinien)
             {
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, distance, breite - (2 * obvilorRadius), length);
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance2, obvilorRadius, length2, hoehe - (2 * obvilorRadius));
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - length2 - distance2, obvilorRadius, length2, hoehe - (2 * obvilorRadius));
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, hoehe - length - distance, breite - (2 * obvilorRadius), length);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, distance, breite - (2 * radius), length);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance2, radius, length2, hoehe - (2 * radius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - length2 - distance2, radius, length2, hoehe - (2 * radius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, hoehe - length - distance, breite - (2 * radius), length);
             }
 
             // create a matrix for scaling
             System.Drawing.Drawing2D.Matrix mx = new System.Drawing.Drawing2D.Matrix();
             // Same radius / 300 scale as the other ornaments, because this path is also laid out
             // for a radius of 300.
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             GraphicsPath myPath = new GraphicsPath();
 
             // left-top
@@ -175,7 +175,7 @@ namespace MAGIC_Frames
             mx.Reset();
 
             // right-bottom
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             myPath = CSchmuckPathVII.path(61);
             // The 180 degree turn about (breite, hoehe) after the move sends the ornament to the
             // bottom-right corner.
@@ -186,7 +186,7 @@ namespace MAGIC_Frames
 
             // left-bottom
             mx.Reset();
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             myPath = CSchmuckPathVII.path(61);
             // The y-mirror acts first, then scale and move down by hoehe, giving y' = hoehe - s*y.
             mx.Translate(0f, hoehe, MatrixOrder.Append);
@@ -212,26 +212,26 @@ namespace MAGIC_Frames
 
 
             // aktuelle Parameter holen
-            float obvilorRadius = (float)CAttr.zierRadius;
+            float radius = (float)CAttr.zierRadius;
             // length equals length2 and distance equals distance2, so all four bands share one
             // thickness (radius / 50) and one edge offset (radius / 20). With a radius of 30 mm
             // that is 0.6 mm thick, starting 1.5 mm in.
-            float length = obvilorRadius / 50.0F;
-            float length2 = obvilorRadius / 50.0F;
-            float distance = obvilorRadius / 20.0F;
-            float distance2 = obvilorRadius / 20.0F;
+            float length = radius / 50.0F;
+            float length2 = radius / 50.0F;
+            float distance = radius / 20.0F;
+            float distance2 = radius / 20.0F;
 
             if (CAttr.verbindungsLinien)
             {
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, distance, breite - (2 * obvilorRadius), length);
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance2, obvilorRadius, length2, hoehe - (2 * obvilorRadius));
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - length2 - distance2, obvilorRadius, length2, hoehe - (2 * obvilorRadius));
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, hoehe - length - distance, breite - (2 * obvilorRadius), length);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, distance, breite - (2 * radius), length);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance2, radius, length2, hoehe - (2 * radius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - length2 - distance2, radius, length2, hoehe - (2 * radius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, hoehe - length - distance, breite - (2 * radius), length);
             }
             // create a matrix for scaling
             System.Drawing.Drawing2D.Matrix mx = new System.Drawing.Drawing2D.Matrix();
             // Scale from the 300 base radius to the chosen radius.
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             GraphicsPath myPath = new GraphicsPath();
 
             // left-top
@@ -251,7 +251,7 @@ namespace MAGIC_Frames
             mx.Reset();
 
             // right-bottom
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             myPath = CSchmuckPathVII.path(62);
             // The move to (breite, hoehe) plus the 180 degree turn about that point gives (breite
             // - s*x, hoehe - s*y).
@@ -262,7 +262,7 @@ namespace MAGIC_Frames
 
             // left-bottom
             mx.Reset();
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             myPath = CSchmuckPathVII.path(62);
             // y-mirror first, then scale and move by hoehe.
             mx.Translate(0f, hoehe, MatrixOrder.Append);
@@ -290,25 +290,25 @@ namespace MAGIC_Frames
 
 
             // aktuelle Parameter holen
-            float obvilorRadius = (float)CAttr.zierRadius;
+            float radius = (float)CAttr.zierRadius;
             // With a radius of 30 mm: the top and bottom bands are about 1.40 mm thick, starting
             // 4.32 mm in. The side bands are about 1.27 mm thick, starting 4.57 mm in.
-            float length = obvilorRadius / 21.4F;
-            float length2 = obvilorRadius / 23.65F;
-            float distance = obvilorRadius / 6.95F;
-            float distance2 = obvilorRadius / 6.56F;
+            float length = radius / 21.4F;
+            float length2 = radius / 23.65F;
+            float distance = radius / 6.95F;
+            float distance2 = radius / 6.56F;
 
             if (CAttr.verbindungsLinien)
             {
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, distance, breite - (2 * obvilorRadius), length);
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance2, obvilorRadius, length2, hoehe - (2 * obvilorRadius));
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - length2 - distance2, obvilorRadius, length2, hoehe - (2 * obvilorRadius));
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, hoehe - length - distance, breite - (2 * obvilorRadius), length);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, distance, breite - (2 * radius), length);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance2, radius, length2, hoehe - (2 * radius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - length2 - distance2, radius, length2, hoehe - (2 * radius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, hoehe - length - distance, breite - (2 * radius), length);
             }
             // create a matrix for scaling
             System.Drawing.Drawing2D.Matrix mx = new System.Drawing.Drawing2D.Matrix();
             // Scale from the 300 base radius to the chosen radius.
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             GraphicsPath myPath = new GraphicsPath();
 
             // left-top
@@ -328,7 +328,7 @@ namespace MAGIC_Frames
             mx.Reset();
 
             // right-bottom
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             myPath = CSchmuckPathVII.path(63);
             // The 180 degree turn about (breite, hoehe) places the ornament bottom-right.
             mx.Translate(breite, hoehe, MatrixOrder.Append);
@@ -338,7 +338,7 @@ namespace MAGIC_Frames
 
             // left-bottom
             mx.Reset();
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             myPath = CSchmuckPathVII.path(63);
             // y-mirror first, then scale and move by hoehe.
             mx.Translate(0f, hoehe, MatrixOrder.Append);
@@ -364,28 +364,28 @@ namespace MAGIC_Frames
 
 
             // aktuelle Parameter holen
-            float obvilorRadius = (float)CAttr.zierRadius;
+            float radius = (float)CAttr.zierRadius;
             // With a radius of 30 mm: the top and bottom bands are 0.6 mm thick, 0.2 mm from the
             // edge. The side bands are about 0.43 mm thick, 0.015 mm from the edge.
-            float length = obvilorRadius / 50.0F;
-            float length2 = obvilorRadius / 70.0F;
-            float distance = obvilorRadius / 150.0F;
-            float distance2 = obvilorRadius / 2000.0F;
+            float length = radius / 50.0F;
+            float length2 = radius / 70.0F;
+            float distance = radius / 150.0F;
+            float distance2 = radius / 2000.0F;
 
             if (CAttr.verbindungsLinien)
             {
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, distance, breite - (2 * obvilorRadius), length);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, distance, breite - (2 * radius), length);
                 // The side bands start 0.1 mm above the radius and are 0.2 mm longer, so each end
                 // reaches 0.1 mm past the ornament boundary.
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance2, obvilorRadius - 0.1F, length2, hoehe - (2 * obvilorRadius) + 0.2F);
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - length2 - distance2, obvilorRadius - 0.1F, length2, hoehe - (2 * obvilorRadius) + 0.2F);
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, hoehe - length - distance, breite - (2 * obvilorRadius), length);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance2, radius - 0.1F, length2, hoehe - (2 * radius) + 0.2F);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - length2 - distance2, radius - 0.1F, length2, hoehe - (2 * radius) + 0.2F);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, hoehe - length - distance, breite - (2 * radius), length);
             }
 
             // create a matrix for scaling
             System.Drawing.Drawing2D.Matrix mx = new System.Drawing.Drawing2D.Matrix();
             // Scale from the 300 base radius to the chosen radius.
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             GraphicsPath myPath = new GraphicsPath();
 
             // left-top
@@ -405,7 +405,7 @@ namespace MAGIC_Frames
             mx.Reset();
 
             // right-bottom
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             myPath = CSchmuckPathVII.path(64);
             // The 180 degree turn about (breite, hoehe) places the ornament bottom-right.
             mx.Translate(breite, hoehe, MatrixOrder.Append);
@@ -415,7 +415,7 @@ namespace MAGIC_Frames
 
             // left-bottom
             mx.Reset();
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             myPath = CSchmuckPathVII.path(64);
             // y-mirror first, then scale and move by hoehe.
             mx.Translate(0f, hoehe, MatrixOrder.Append);
@@ -441,27 +441,27 @@ namespace MAGIC_Frames
 
 
             // aktuelle Parameter holen
-            float obvilorRadius = (float)CAttr.zierRadius;
+            float radius = (float)CAttr.zierRadius;
             // All four bands share one thickness (radius / 50) and one offset (radius / 9). With a
             // radius of 30 mm that is 0.6 mm thick, starting about 3.33 mm in.
-            float length = obvilorRadius / 50.0F;
-            float length2 = obvilorRadius / 50.0F;
-            float distance = obvilorRadius / 9.0F;
-            float distance2 = obvilorRadius / 9.0F;
+            float length = radius / 50.0F;
+            float length2 = radius / 50.0F;
+            float distance = radius / 9.0F;
+            float distance2 = radius / 9.0F;
 
             if (CAttr.verbindungsLinien)
             {
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, distance, breite - (2 * obvilorRadius), length);
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance2, obvilorRadius, length2, hoehe - (2 * obvilorRadius));
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - length2 - distance2, obvilorRadius, length2, hoehe - (2 * obvilorRadius));
-                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), obvilorRadius, hoehe - length - distance, breite - (2 * obvilorRadius), length);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, distance, breite - (2 * radius), length);
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), distance2, radius, length2, hoehe - (2 * radius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - length2 - distance2, radius, length2, hoehe - (2 * radius));
+                g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius, hoehe - length - distance, breite - (2 * radius), length);
             }
 
             // create a matrix for scaling
             System.Drawing.Drawing2D.Matrix mx = new System.Drawing.Drawing2D.Matrix();
             // This ornament's path comes from CSchmuckPathVIII, but it uses the same 300 base
             // radius as the others.
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             GraphicsPath myPath = new GraphicsPath();
 
             // left-top
@@ -481,7 +481,7 @@ namespace MAGIC_Frames
             mx.Reset();
 
             // right-bottom
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             myPath = CSchmuckPathVIII.path(65);
             // The 180 degree turn about (breite, hoehe) places the ornament bottom-right.
             mx.Translate(breite, hoehe, MatrixOrder.Append);
@@ -491,7 +491,7 @@ namespace MAGIC_Frames
 
             // left-bottom
             mx.Reset();
-            mx.Scale(obvilorRadius / 300, obvilorRadius / 300);
+            mx.Scale(radius / 300, radius / 300);
             myPath = CSchmuckPathVIII.path(65);
             // y-mirror first, then scale and move by hoehe.
             mx.Translate(0f, hoehe, MatrixOrder.Append);

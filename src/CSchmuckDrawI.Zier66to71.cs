@@ -19,29 +19,29 @@ namespace MAGIC_Frames {
       g.PixelOffsetMode = PixelOffsetMode.HighQuality;
       // The ornament size sets every other measure here: line thickness, line offset from the
       // edge, and path scale.
-      float thickness = CAttr.zierRadius;
+      float radius = CAttr.zierRadius;
       // Line thickness is 1/45 of the ornament size. For example, zierRadius 45 gives a 1 mm line,
       // and zo = 45 / 6.5 gives about 6.9 mm from the edge.
-      float u = thickness / 45;
-      float u1 = thickness / 45;
-      float zo = thickness / 6.5f;
-      float zo1 = thickness / 6.1f;
+      float u = radius / 45;
+      float u1 = radius / 45;
+      float zo = radius / 6.5f;
+      float zo1 = radius / 6.1f;
       if (CAttr.verbindungsLinien) {
-        // Each connecting line starts at thickness and runs breite - 2 * thickness long. It
+        // Each connecting line starts at radius and runs breite - 2 * radius long. It
         // therefore ends exactly where the opposite corner ornament begins. If breite is less than
-        // 2 * thickness, the width goes negative.
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, zo, breite - 2 * thickness - 0, u);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo1, thickness + 0, u1, hoehe - 2 * thickness - 0);
+        // 2 * radius, the width goes negative.
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, zo, breite - 2 * radius - 0, u);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo1, radius + 0, u1, hoehe - 2 * radius - 0);
         // The right line sits zo1 + u1 in from the right edge, so it mirrors the left line at zo1.
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - zo1 - u1, thickness + 0, u1, hoehe - 2 * thickness - 0);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - zo1 - u1, radius + 0, u1, hoehe - 2 * radius - 0);
         // The bottom line is placed at hoehe - u - zo, so its outer edge is zo from the bottom,
         // mirroring the top line.
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, hoehe - u - zo, breite - 2 * thickness - 0, u);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, hoehe - u - zo, breite - 2 * radius - 0, u);
       }
       Matrix matrix1 = new Matrix();
       // The scale maps 300 path units onto the ornament size. For example, zierRadius 30 gives a
       // factor of 0.1, so 300 units become 30 mm.
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       GraphicsPath path1 = new GraphicsPath();
       // The path is fetched fresh before each corner because Transform changes the path in place.
       // Reusing it would stack this corner's transform on top of the previous one.
@@ -61,7 +61,7 @@ namespace MAGIC_Frames {
       matrix1.Reset();
       // After Reset the matrix is the identity again, so the scale has to be reapplied before
       // building the next corner.
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       path1 = CSchmuckPathVIII.path(66);
       // The point is first scaled, then shifted by (breite, hoehe), then turned 180 degrees about
       // (breite, hoehe). That yields (breite - s*x, hoehe - s*y): the bottom-right corner.
@@ -70,7 +70,7 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       path1 = CSchmuckPathVIII.path(66);
       matrix1.Translate(0, hoehe, MatrixOrder.Append);
       // The y-mirror is prepended, so a point becomes (s*x, hoehe - s*y): the bottom-left corner.
@@ -91,21 +91,21 @@ namespace MAGIC_Frames {
     private void drawZier67(Graphics g, float breite, float hoehe) {
       g.PageUnit = GraphicsUnit.Millimeter;
       g.PixelOffsetMode = PixelOffsetMode.HighQuality;
-      float thickness = CAttr.zierRadius;
-      // u is 1/40 and u1 is 1/39 of the ornament size. zo = thickness / 2000 keeps the lines about
+      float radius = CAttr.zierRadius;
+      // u is 1/40 and u1 is 1/39 of the ornament size. zo = radius / 2000 keeps the lines about
       // 0.02 mm from the edge when zierRadius is 40.
-      float u = thickness / 40;
-      float u1 = thickness / 39f;
-      float zo = thickness / 2000;
-      float zo1 = thickness / 2000;
+      float u = radius / 40;
+      float u1 = radius / 39f;
+      float zo = radius / 2000;
+      float zo1 = radius / 2000;
       if (CAttr.verbindungsLinien) {
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, zo, breite - 2 * thickness - 0, u);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo1, thickness + 0, u1, hoehe - 2 * thickness - 0);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - zo1 - u1, thickness + 0, u1, hoehe - 2 * thickness - 0);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, hoehe - u - zo, breite - 2 * thickness - 0, u);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, zo, breite - 2 * radius - 0, u);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo1, radius + 0, u1, hoehe - 2 * radius - 0);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - zo1 - u1, radius + 0, u1, hoehe - 2 * radius - 0);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, hoehe - u - zo, breite - 2 * radius - 0, u);
       }
       Matrix matrix1 = new Matrix();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       GraphicsPath path1 = new GraphicsPath();
       path1 = CSchmuckPathVIII.path(67);
       path1.Transform(matrix1);
@@ -119,7 +119,7 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       path1 = CSchmuckPathVIII.path(67);
       // The rotation turns the scaled ornament 180 degrees about (breite, hoehe), which lands it
       // in the bottom-right corner.
@@ -128,7 +128,7 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       path1 = CSchmuckPathVIII.path(67);
       // Together with the y-mirror below, this places the ornament in the bottom-left corner.
       matrix1.Translate(0, hoehe, MatrixOrder.Append);
@@ -148,35 +148,35 @@ namespace MAGIC_Frames {
     private void drawZier68(Graphics g, float breite, float hoehe) {
       g.PageUnit = GraphicsUnit.Millimeter;
       g.PixelOffsetMode = PixelOffsetMode.HighQuality;
-      float thickness = CAttr.zierRadius;
-      // The outer line is thickness / 13.67 wide, about 2.2 mm when zierRadius is 30. The inner
-      // line, thickness / 70, is about 0.43 mm.
-      float u = thickness / 13.67f;
-      float u1 = thickness / 70;
-      float zo = thickness / 2000;
+      float radius = CAttr.zierRadius;
+      // The outer line is radius / 13.67 wide, about 2.2 mm when zierRadius is 30. The inner
+      // line, radius / 70, is about 0.43 mm.
+      float u = radius / 13.67f;
+      float u1 = radius / 70;
+      float zo = radius / 2000;
       // The inner line starts zo1 from the edge, so zo1 must exceed zo + u for the two lines to
       // stay apart. With zierRadius 30, zo1 is about 2.75 mm and zo + u is about 2.21 mm.
-      float zo1 = thickness / 10.9f;
+      float zo1 = radius / 10.9f;
       if (CAttr.verbindungsLinien) {
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, zo, breite - 2 * thickness - 0, u);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, zo1, breite - 2 * thickness - 0, u1);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, zo, breite - 2 * radius - 0, u);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, zo1, breite - 2 * radius - 0, u1);
         // Here the side lines use u and zo, the same values as the top and bottom outer line, so
         // all four outer lines share one thickness.
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo, thickness + 0, u, hoehe - 2 * thickness - 0);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo1, thickness + 0, u1, hoehe - 2 * thickness - 0);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo, radius + 0, u, hoehe - 2 * radius - 0);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo1, radius + 0, u1, hoehe - 2 * radius - 0);
         // The right outer line is placed at breite - u - zo so that it mirrors the left outer
         // line.
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - u - zo, thickness + 0, u, hoehe - 2 * thickness - 0);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - zo1 - u1, thickness + 0, u1, hoehe - 2 * thickness - 0);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, hoehe - u - zo, breite - 2 * thickness - 0, u);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - u - zo, radius + 0, u, hoehe - 2 * radius - 0);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - zo1 - u1, radius + 0, u1, hoehe - 2 * radius - 0);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, hoehe - u - zo, breite - 2 * radius - 0, u);
         // The bottom inner line is set zo1 + u1 up from the bottom edge, mirroring the top inner
         // line.
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, hoehe - zo1 - u1, breite - 2 * thickness - 0, u1);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, hoehe - zo1 - u1, breite - 2 * radius - 0, u1);
       }
       Matrix matrix1 = new Matrix();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       GraphicsPath path1 = new GraphicsPath();
-      // This path is scaled by the same thickness / 300 factor as the other ornaments.
+      // This path is scaled by the same radius / 300 factor as the other ornaments.
       path1 = CSchmuckPathVIII.path(68);
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
@@ -187,14 +187,14 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       path1 = CSchmuckPathVIII.path(68);
       matrix1.Translate(breite, hoehe, MatrixOrder.Append);
       matrix1.RotateAt(180, new PointF(breite, hoehe), MatrixOrder.Append);
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       path1 = CSchmuckPathVIII.path(68);
       matrix1.Translate(0, hoehe, MatrixOrder.Append);
       matrix2 = new Matrix(1, 0, 0, -1, 0, 0);
@@ -213,21 +213,21 @@ namespace MAGIC_Frames {
     private void drawZier69(Graphics g, float breite, float hoehe) {
       g.PageUnit = GraphicsUnit.Millimeter;
       g.PixelOffsetMode = PixelOffsetMode.HighQuality;
-      float thickness = CAttr.zierRadius;
-      // Horizontal lines (u = thickness / 50) are thicker than vertical ones (u1 = thickness /
-      // 80). They also sit farther in: zo is thickness / 3.9, while zo1 is thickness / 16.
-      float u = thickness / 50;
-      float u1 = thickness / 80;
-      float zo = thickness / 3.9f;
-      float zo1 = thickness / 16;
+      float radius = CAttr.zierRadius;
+      // Horizontal lines (u = radius / 50) are thicker than vertical ones (u1 = radius /
+      // 80). They also sit farther in: zo is radius / 3.9, while zo1 is radius / 16.
+      float u = radius / 50;
+      float u1 = radius / 80;
+      float zo = radius / 3.9f;
+      float zo1 = radius / 16;
       if (CAttr.verbindungsLinien) {
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, zo, breite - 2 * thickness - 0, u);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo1, thickness + 0, u1, hoehe - 2 * thickness - 0);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - zo1 - u1, thickness + 0, u1, hoehe - 2 * thickness - 0);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, hoehe - u - zo, breite - 2 * thickness - 0, u);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, zo, breite - 2 * radius - 0, u);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo1, radius + 0, u1, hoehe - 2 * radius - 0);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - zo1 - u1, radius + 0, u1, hoehe - 2 * radius - 0);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, hoehe - u - zo, breite - 2 * radius - 0, u);
       }
       Matrix matrix1 = new Matrix();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       GraphicsPath path1 = new GraphicsPath();
       // Every corner must use the same path source and number, or the corners will not match.
       path1 = CSchmuckPathIX.path(69);
@@ -240,14 +240,14 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       path1 = CSchmuckPathIX.path(69);
       matrix1.Translate(breite, hoehe, MatrixOrder.Append);
       matrix1.RotateAt(180, new PointF(breite, hoehe), MatrixOrder.Append);
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       path1 = CSchmuckPathIX.path(69);
       matrix1.Translate(0, hoehe, MatrixOrder.Append);
       matrix2 = new Matrix(1, 0, 0, -1, 0, 0);
@@ -266,20 +266,20 @@ namespace MAGIC_Frames {
     private void drawZier70(Graphics g, float breite, float hoehe) {
       g.PageUnit = GraphicsUnit.Millimeter;
       g.PixelOffsetMode = PixelOffsetMode.HighQuality;
-      float thickness = CAttr.zierRadius;
-      float u = thickness / 50;
-      float u1 = thickness / 50;
+      float radius = CAttr.zierRadius;
+      float u = radius / 50;
+      float u1 = radius / 50;
       // With zierRadius 50, the lines are 1 mm thick and lie 5 mm from the edge.
-      float zo = thickness / 10;
-      float zo1 = thickness / 10;
+      float zo = radius / 10;
+      float zo1 = radius / 10;
       if (CAttr.verbindungsLinien) {
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, zo, breite - 2 * thickness - 0, u);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo1, thickness + 0, u1, hoehe - 2 * thickness - 0);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - zo1 - u1, thickness + 0, u1, hoehe - 2 * thickness - 0);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, hoehe - u - zo, breite - 2 * thickness - 0, u);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, zo, breite - 2 * radius - 0, u);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo1, radius + 0, u1, hoehe - 2 * radius - 0);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - zo1 - u1, radius + 0, u1, hoehe - 2 * radius - 0);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, hoehe - u - zo, breite - 2 * radius - 0, u);
       }
       Matrix matrix1 = new Matrix();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       GraphicsPath path1 = new GraphicsPath();
       path1 = CSchmuckPathVIII.path(70);
       path1.Transform(matrix1);
@@ -291,14 +291,14 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       path1 = CSchmuckPathVIII.path(70);
       matrix1.Translate(breite, hoehe, MatrixOrder.Append);
       matrix1.RotateAt(180, new PointF(breite, hoehe), MatrixOrder.Append);
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       path1 = CSchmuckPathVIII.path(70);
       matrix1.Translate(0, hoehe, MatrixOrder.Append);
       matrix2 = new Matrix(1, 0, 0, -1, 0, 0);
@@ -316,21 +316,21 @@ namespace MAGIC_Frames {
     private void drawZier71(Graphics g, float breite, float hoehe) {
       g.PageUnit = GraphicsUnit.Millimeter;
       g.PixelOffsetMode = PixelOffsetMode.HighQuality;
-      float thickness = CAttr.zierRadius;
-      float u = thickness / 40;
-      float u1 = thickness / 40;
-      // zo and zo1 differ slightly (thickness / 4.1 against / 3.9). With zierRadius 40, the top
+      float radius = CAttr.zierRadius;
+      float u = radius / 40;
+      float u1 = radius / 40;
+      // zo and zo1 differ slightly (radius / 4.1 against / 3.9). With zierRadius 40, the top
       // line sits about 9.76 mm in and the side lines about 10.26 mm in.
-      float zo = thickness / 4.1f;
-      float zo1 = thickness / 3.9f;
+      float zo = radius / 4.1f;
+      float zo1 = radius / 3.9f;
       if (CAttr.verbindungsLinien) {
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, zo, breite - 2 * thickness - 0, u);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo1, thickness + 0, u1, hoehe - 2 * thickness - 0);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - zo1 - u1, thickness + 0, u1, hoehe - 2 * thickness - 0);
-        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), thickness + 0, hoehe - u - zo, breite - 2 * thickness - 0, u);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, zo, breite - 2 * radius - 0, u);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), zo1, radius + 0, u1, hoehe - 2 * radius - 0);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), breite - zo1 - u1, radius + 0, u1, hoehe - 2 * radius - 0);
+        g.FillRectangle(new SolidBrush(Color.FromArgb(CAttr.objLinienColor.simpleAlpha, CAttr.objLinienColor.simpleColor)), radius + 0, hoehe - u - zo, breite - 2 * radius - 0, u);
       }
       Matrix matrix1 = new Matrix();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       GraphicsPath path1 = new GraphicsPath();
       path1 = CSchmuckPathVIII.path(71);
       path1.Transform(matrix1);
@@ -342,7 +342,7 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       path1 = CSchmuckPathVIII.path(71);
       // The shift by (breite, hoehe) followed by the 180-degree turn about that point puts the
       // ornament in the bottom-right corner.
@@ -351,7 +351,7 @@ namespace MAGIC_Frames {
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       matrix1.Reset();
-      matrix1.Scale(thickness / 300f, thickness / 300f);
+      matrix1.Scale(radius / 300f, radius / 300f);
       path1 = CSchmuckPathVIII.path(71);
       matrix1.Translate(0, hoehe, MatrixOrder.Append);
       matrix2 = new Matrix(1, 0, 0, -1, 0, 0);
