@@ -768,7 +768,7 @@ namespace MAGIC_Frames
 
             // This runs only after every flag and width has been updated, so the redraw sees the
             // complete new state.
-            c.Invoke(2);
+            OnDelegateDraw.Invoke(2);
         }
 
         /// <summary>

@@ -8,8 +8,7 @@ namespace MAGIC_Frames
     public partial class frmShadow : Form
     {
         public delegate void DelegateDraw(int imgType);
-        DelegateDraw c;
-        public event DelegateDraw OnDelegateDraw { add { c += value; } remove { c -= value; } }
+        public event DelegateDraw OnDelegateDraw;
         private dlgPenAndBrush formPenAndBrush = new dlgPenAndBrush();
 
         public Int32 imgType;
