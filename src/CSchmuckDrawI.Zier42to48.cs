@@ -22,8 +22,7 @@ namespace MAGIC_Frames {
             // Path coordinates are multiplied by r/300. With r = 30 mm the factor is 0.1, so a
             // path point at 300 lands at 30 mm.
             m.Scale(r / 300, r / 300);
-            GraphicsPath p = new GraphicsPath();
-            p = CSchmuckPathIV.path(42);
+            GraphicsPath p = CSchmuckPathIV.path(42);
             p.Transform(m);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);
@@ -122,8 +121,7 @@ namespace MAGIC_Frames {
 
             Matrix m = new Matrix();
             m.Scale(r / 300, r / 300);
-            GraphicsPath p = new GraphicsPath();
-            p = CSchmuckPathIV.path(43);
+            GraphicsPath p = CSchmuckPathIV.path(43);
             p.Transform(m);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);
@@ -172,8 +170,7 @@ namespace MAGIC_Frames {
             float h = r / 28;
             Matrix m = new Matrix();
             m.Scale(r / 300, r / 300);
-            GraphicsPath p = new GraphicsPath();
-            p = CSchmuckPathV.path(44);
+            GraphicsPath p = CSchmuckPathV.path(44);
             p.Transform(m);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);
@@ -232,8 +229,7 @@ namespace MAGIC_Frames {
             float e = r / 5.5f;
             Matrix m = new Matrix();
             m.Scale(r / 300, r / 300);
-            GraphicsPath p = new GraphicsPath();
-            p = CSchmuckPathV.path(45);
+            GraphicsPath p = CSchmuckPathV.path(45);
             p.Transform(m);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);
@@ -296,8 +292,7 @@ namespace MAGIC_Frames {
             float h = r / 3.6f;
             Matrix m = new Matrix();
             m.Scale(r / 300, r / 300);
-            GraphicsPath p = new GraphicsPath();
-            p = CSchmuckPathV.path(46);
+            GraphicsPath p = CSchmuckPathV.path(46);
             p.Transform(m);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);
@@ -385,8 +380,7 @@ namespace MAGIC_Frames {
 
             Matrix m = new Matrix();
             m.Scale(r / 300, r / 300);
-            GraphicsPath p = new GraphicsPath();
-            p = CSchmuckPathV.path(47);
+            GraphicsPath p = CSchmuckPathV.path(47);
             p.Transform(m);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);
@@ -445,8 +439,7 @@ namespace MAGIC_Frames {
 
             Matrix m = new Matrix();
             m.Scale(r / 300, r / 300);
-            GraphicsPath p = new GraphicsPath();
-            p = CSchmuckPathV.path(48);
+            GraphicsPath p = CSchmuckPathV.path(48);
             p.Transform(m);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha,
                                                      CAttr.objSchmuckColor.simpleColor)), p);

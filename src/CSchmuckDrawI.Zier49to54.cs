@@ -56,10 +56,9 @@ namespace MAGIC_Frames
 				// = 30 gives factor 0.1, so path point 300 lands at 30 mm.
 				sc.Scale(a / 300f, a / 300f);
 
-				GraphicsPath gp = new GraphicsPath();
 
 				// Top left corner, the shape as defined, only scaled.
-				gp = CSchmuckPathV.path(49);
+				GraphicsPath gp = CSchmuckPathV.path(49);
 
 				gp.Transform(sc);
 				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
@@ -142,9 +141,8 @@ namespace MAGIC_Frames
 				// 300 path units equal zierRadius, as in shape 49.
 				sc.Scale(a / 300f, a / 300f);
 
-				GraphicsPath gp = new GraphicsPath();
 
-				gp = CSchmuckPathV.path(50);
+				GraphicsPath gp = CSchmuckPathV.path(50);
 
 				gp.Transform(sc);
 				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
@@ -221,9 +219,8 @@ namespace MAGIC_Frames
 				// 300 path units equal zierRadius.
 				sc.Scale(a / 300f, a / 300f);
 
-				GraphicsPath gp = new GraphicsPath();
 
-				gp = CSchmuckPathVI.path(51);
+				GraphicsPath gp = CSchmuckPathVI.path(51);
 
 				gp.Transform(sc);
 				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
@@ -296,9 +293,8 @@ namespace MAGIC_Frames
 				// 300 path units equal zierRadius.
 				sc.Scale(a / 300f, a / 300f);
 
-				GraphicsPath gp = new GraphicsPath();
 
-				gp = CSchmuckPathVI.path(52);
+				GraphicsPath gp = CSchmuckPathVI.path(52);
 
 				gp.Transform(sc);
 				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
@@ -363,9 +359,8 @@ namespace MAGIC_Frames
 				// 300 path units equal zierRadius.
 				sc.Scale(a / 300f, a / 300f);
 
-				GraphicsPath gp = new GraphicsPath();
 
-				gp = CSchmuckPathVI.path(53);
+				GraphicsPath gp = CSchmuckPathVI.path(53);
 
 				gp.Transform(sc);
 				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
@@ -452,9 +447,8 @@ namespace MAGIC_Frames
 				// 300 path units equal zierRadius.
 				sc.Scale(a / 300f, a / 300f);
 
-				GraphicsPath gp = new GraphicsPath();
 
-				gp = CSchmuckPathVI.path(54);
+				GraphicsPath gp = CSchmuckPathVI.path(54);
 
 				gp.Transform(sc);
 				g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);

@@ -52,8 +52,7 @@ namespace MAGIC_Frames
       // radius equal a. For example, a = 30 mm gives a factor of 0.1.
       f.Scale(a / 300, a / 300);
 
-      GraphicsPath v = new GraphicsPath();
-      v = CSchmuckPathVI.path(55); v.Transform(f);          // links, hoch
+      GraphicsPath v = CSchmuckPathVI.path(55); v.Transform(f);          // links, hoch
 
       // The user's alpha replaces the chosen colour's own alpha and must lie in 0..255, or
       // FromArgb throws.
@@ -148,8 +147,7 @@ namespace MAGIC_Frames
       Matrix f = new Matrix();
       f.Scale(a / 300, a / 300);
 
-      GraphicsPath v = new GraphicsPath();
-      v = CSchmuckPathVI.path(56); v.Transform(f);          // links, hoch
+      GraphicsPath v = CSchmuckPathVI.path(56); v.Transform(f);          // links, hoch
 
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), v);
 
@@ -227,8 +225,7 @@ namespace MAGIC_Frames
       Matrix f = new Matrix();
       f.Scale(a / 300, a / 300);
 
-      GraphicsPath v = new GraphicsPath();
-      v = CSchmuckPathVI.path(57); v.Transform(f);          // links, hoch
+      GraphicsPath v = CSchmuckPathVI.path(57); v.Transform(f);          // links, hoch
 
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), v);
 
@@ -306,8 +303,7 @@ namespace MAGIC_Frames
       Matrix f = new Matrix();
       f.Scale(a / 300, a / 300);
 
-      GraphicsPath v = new GraphicsPath();
-      v = CSchmuckPathVI.path(58); v.Transform(f);          // links, hoch
+      GraphicsPath v = CSchmuckPathVI.path(58); v.Transform(f);          // links, hoch
 
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), v);
 
@@ -385,9 +381,8 @@ namespace MAGIC_Frames
       Matrix f = new Matrix();
       f.Scale(a / 300, a / 300);
 
-      GraphicsPath v = new GraphicsPath();
       // This design takes its corner path from CSchmuckPathVII rather than CSchmuckPathVI.
-      v = CSchmuckPathVII.path(59); v.Transform(f);          // links, hoch
+      GraphicsPath v = CSchmuckPathVII.path(59); v.Transform(f);          // links, hoch
 
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), v);
 

@@ -23,7 +23,7 @@ namespace MAGIC_Frames
             g.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
             // aktuelle Parameter holen
-            float radius = (float)CAttr.zierRadius;
+            float radius = CAttr.zierRadius;
             // Band thicknesses and offsets are fixed fractions of the radius, so the lines keep
             // their position relative to the ornament at any size. With a radius of 30 mm: length
             // is about 0.385, distance about 0.015, distance2 about 1.027 and distance3 about
@@ -66,10 +66,9 @@ namespace MAGIC_Frames
             // The stored path is laid out for a radius of 300, so scaling by radius / 300 brings
             // it to the chosen size. A radius of 30 mm gives a factor of 0.1.
             mx.Scale(radius / 300, radius / 300);
-            GraphicsPath myPath = new GraphicsPath();
 
             // left-top
-            myPath = CSchmuckPathVII.path(60);
+            GraphicsPath myPath = CSchmuckPathVII.path(60);
             // The left-top copy needs only the scale, because the path is already placed for the
             // origin corner.
             myPath.Transform(mx);
@@ -133,7 +132,7 @@ namespace MAGIC_Frames
 
 
             // aktuelle Parameter holen
-            float radius = (float)CAttr.zierRadius;
+            float radius = CAttr.zierRadius;
             // Only two offset/thickness pairs are used here: the top and bottom bands use length
             // and distance, the left and right bands use length2 and distance2. With a radius of
             // 30 mm the top band is 0.667 mm thick, starting 7.06 mm from the edge.
@@ -155,10 +154,9 @@ namespace MAGIC_Frames
             // Same radius / 300 scale as the other ornaments, because this path is also laid out
             // for a radius of 300.
             mx.Scale(radius / 300, radius / 300);
-            GraphicsPath myPath = new GraphicsPath();
 
             // left-top
-            myPath = CSchmuckPathVII.path(61);
+            GraphicsPath myPath = CSchmuckPathVII.path(61);
             myPath.Transform(mx);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
@@ -212,7 +210,7 @@ namespace MAGIC_Frames
 
 
             // aktuelle Parameter holen
-            float radius = (float)CAttr.zierRadius;
+            float radius = CAttr.zierRadius;
             // length equals length2 and distance equals distance2, so all four bands share one
             // thickness (radius / 50) and one edge offset (radius / 20). With a radius of 30 mm
             // that is 0.6 mm thick, starting 1.5 mm in.
@@ -232,10 +230,9 @@ namespace MAGIC_Frames
             System.Drawing.Drawing2D.Matrix mx = new System.Drawing.Drawing2D.Matrix();
             // Scale from the 300 base radius to the chosen radius.
             mx.Scale(radius / 300, radius / 300);
-            GraphicsPath myPath = new GraphicsPath();
 
             // left-top
-            myPath = CSchmuckPathVII.path(62);
+            GraphicsPath myPath = CSchmuckPathVII.path(62);
             myPath.Transform(mx);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
@@ -290,7 +287,7 @@ namespace MAGIC_Frames
 
 
             // aktuelle Parameter holen
-            float radius = (float)CAttr.zierRadius;
+            float radius = CAttr.zierRadius;
             // With a radius of 30 mm: the top and bottom bands are about 1.40 mm thick, starting
             // 4.32 mm in. The side bands are about 1.27 mm thick, starting 4.57 mm in.
             float length = radius / 21.4F;
@@ -309,10 +306,9 @@ namespace MAGIC_Frames
             System.Drawing.Drawing2D.Matrix mx = new System.Drawing.Drawing2D.Matrix();
             // Scale from the 300 base radius to the chosen radius.
             mx.Scale(radius / 300, radius / 300);
-            GraphicsPath myPath = new GraphicsPath();
 
             // left-top
-            myPath = CSchmuckPathVII.path(63);
+            GraphicsPath myPath = CSchmuckPathVII.path(63);
             myPath.Transform(mx);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
@@ -364,7 +360,7 @@ namespace MAGIC_Frames
 
 
             // aktuelle Parameter holen
-            float radius = (float)CAttr.zierRadius;
+            float radius = CAttr.zierRadius;
             // With a radius of 30 mm: the top and bottom bands are 0.6 mm thick, 0.2 mm from the
             // edge. The side bands are about 0.43 mm thick, 0.015 mm from the edge.
             float length = radius / 50.0F;
@@ -386,10 +382,9 @@ namespace MAGIC_Frames
             System.Drawing.Drawing2D.Matrix mx = new System.Drawing.Drawing2D.Matrix();
             // Scale from the 300 base radius to the chosen radius.
             mx.Scale(radius / 300, radius / 300);
-            GraphicsPath myPath = new GraphicsPath();
 
             // left-top
-            myPath = CSchmuckPathVII.path(64);
+            GraphicsPath myPath = CSchmuckPathVII.path(64);
             myPath.Transform(mx);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 
@@ -441,7 +436,7 @@ namespace MAGIC_Frames
 
 
             // aktuelle Parameter holen
-            float radius = (float)CAttr.zierRadius;
+            float radius = CAttr.zierRadius;
             // All four bands share one thickness (radius / 50) and one offset (radius / 9). With a
             // radius of 30 mm that is 0.6 mm thick, starting about 3.33 mm in.
             float length = radius / 50.0F;
@@ -462,10 +457,9 @@ namespace MAGIC_Frames
             // This ornament's path comes from CSchmuckPathVIII, but it uses the same 300 base
             // radius as the others.
             mx.Scale(radius / 300, radius / 300);
-            GraphicsPath myPath = new GraphicsPath();
 
             // left-top
-            myPath = CSchmuckPathVIII.path(65);
+            GraphicsPath myPath = CSchmuckPathVIII.path(65);
             myPath.Transform(mx);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), myPath);
 

@@ -42,10 +42,9 @@ namespace MAGIC_Frames {
       // The scale maps 300 path units onto the ornament size. For example, zierRadius 30 gives a
       // factor of 0.1, so 300 units become 30 mm.
       matrix1.Scale(radius / 300f, radius / 300f);
-      GraphicsPath path1 = new GraphicsPath();
       // The path is fetched fresh before each corner because Transform changes the path in place.
       // Reusing it would stack this corner's transform on top of the previous one.
-      path1 = CSchmuckPathVIII.path(66);
+      GraphicsPath path1 = CSchmuckPathVIII.path(66);
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       path1 = CSchmuckPathVIII.path(66);
@@ -106,8 +105,7 @@ namespace MAGIC_Frames {
       }
       Matrix matrix1 = new Matrix();
       matrix1.Scale(radius / 300f, radius / 300f);
-      GraphicsPath path1 = new GraphicsPath();
-      path1 = CSchmuckPathVIII.path(67);
+      GraphicsPath path1 = CSchmuckPathVIII.path(67);
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       path1 = CSchmuckPathVIII.path(67);
@@ -175,9 +173,8 @@ namespace MAGIC_Frames {
       }
       Matrix matrix1 = new Matrix();
       matrix1.Scale(radius / 300f, radius / 300f);
-      GraphicsPath path1 = new GraphicsPath();
       // This path is scaled by the same radius / 300 factor as the other ornaments.
-      path1 = CSchmuckPathVIII.path(68);
+      GraphicsPath path1 = CSchmuckPathVIII.path(68);
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       path1 = CSchmuckPathVIII.path(68);
@@ -228,9 +225,8 @@ namespace MAGIC_Frames {
       }
       Matrix matrix1 = new Matrix();
       matrix1.Scale(radius / 300f, radius / 300f);
-      GraphicsPath path1 = new GraphicsPath();
       // Every corner must use the same path source and number, or the corners will not match.
-      path1 = CSchmuckPathIX.path(69);
+      GraphicsPath path1 = CSchmuckPathIX.path(69);
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       path1 = CSchmuckPathIX.path(69);
@@ -280,8 +276,7 @@ namespace MAGIC_Frames {
       }
       Matrix matrix1 = new Matrix();
       matrix1.Scale(radius / 300f, radius / 300f);
-      GraphicsPath path1 = new GraphicsPath();
-      path1 = CSchmuckPathVIII.path(70);
+      GraphicsPath path1 = CSchmuckPathVIII.path(70);
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       path1 = CSchmuckPathVIII.path(70);
@@ -331,8 +326,7 @@ namespace MAGIC_Frames {
       }
       Matrix matrix1 = new Matrix();
       matrix1.Scale(radius / 300f, radius / 300f);
-      GraphicsPath path1 = new GraphicsPath();
-      path1 = CSchmuckPathVIII.path(71);
+      GraphicsPath path1 = CSchmuckPathVIII.path(71);
       path1.Transform(matrix1);
       g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path1);
       path1 = CSchmuckPathVIII.path(71);

@@ -41,11 +41,10 @@ namespace MAGIC_Frames
             // The ornament outline is scaled so 300 path units become v. With zierRadius 30 the
             // factor is 0.1.
             matrix.Scale(v / 300, v / 300);
-            GraphicsPath path = new GraphicsPath();
 
             // A fresh path is fetched before each corner because Transform rewrites the path's
             // points in place.
-            path = CSchmuckPathIX.path(72);
+            GraphicsPath path = CSchmuckPathIX.path(72);
 
             path.Transform(matrix);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path);
@@ -118,9 +117,8 @@ namespace MAGIC_Frames
 
             // The factor 300 and the corner transforms below follow the same scheme as drawZier72.
             matrix.Scale(v / 300, v / 300);
-            GraphicsPath path = new GraphicsPath();
 
-            path = CSchmuckPathVIII.path(73);
+            GraphicsPath path = CSchmuckPathVIII.path(73);
 
             path.Transform(matrix);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path);
@@ -187,9 +185,8 @@ namespace MAGIC_Frames
 
             // The factor 300 and the corner transforms below follow the same scheme as drawZier72.
             matrix.Scale(v / 300, v / 300);
-            GraphicsPath path = new GraphicsPath();
 
-            path = CSchmuckPathVIII.path(74);
+            GraphicsPath path = CSchmuckPathVIII.path(74);
 
             path.Transform(matrix);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), path);

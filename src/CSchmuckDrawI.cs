@@ -295,10 +295,9 @@ namespace MAGIC_Frames {
             curve.Scale(d / 300f, d / 300f);
 
 
-            GraphicsPath gp = new GraphicsPath();
 
             //draw border in top left corner
-            gp = CSchmuckPathIII.path(30);
+            GraphicsPath gp = CSchmuckPathIII.path(30);
             // GraphicsPath.Transform changes the path's points in place, so every corner fetches a
             // fresh path from CSchmuckPathIII instead of reusing this one.
             gp.Transform(curve);
@@ -390,10 +389,9 @@ namespace MAGIC_Frames {
             curve.Scale(d / 300f, d / 300f);
 
 
-            GraphicsPath gp = new GraphicsPath();
 
             //draw border in top left corner
-            gp = CSchmuckPathIII.path(31);
+            GraphicsPath gp = CSchmuckPathIII.path(31);
             gp.Transform(curve);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
@@ -465,10 +463,9 @@ namespace MAGIC_Frames {
             curve.Scale(d / 300f, d / 300f);
 
 
-            GraphicsPath gp = new GraphicsPath();
 
             //draw border in top left corner
-            gp = CSchmuckPathIII.path(32);
+            GraphicsPath gp = CSchmuckPathIII.path(32);
             gp.Transform(curve);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
@@ -544,10 +541,9 @@ namespace MAGIC_Frames {
             curve.Scale(d / 300f, d / 300f);
 
 
-            GraphicsPath gp = new GraphicsPath();
 
             //draw border in top left corner
-            gp = CSchmuckPathIII.path(33);
+            GraphicsPath gp = CSchmuckPathIII.path(33);
             gp.Transform(curve);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
@@ -637,10 +633,9 @@ namespace MAGIC_Frames {
             curve.Scale(d / 300f, d / 300f);
 
 
-            GraphicsPath gp = new GraphicsPath();
 
             //draw border in top left corner
-            gp = CSchmuckPathIII.path(34);
+            GraphicsPath gp = CSchmuckPathIII.path(34);
             gp.Transform(curve);
             g.FillPath(new SolidBrush(Color.FromArgb(CAttr.objSchmuckColor.simpleAlpha, CAttr.objSchmuckColor.simpleColor)), gp);
 
