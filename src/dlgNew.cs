@@ -676,8 +676,8 @@ namespace MAGIC_Frames
 		{
 
 			settings.boxName = txtName.Text;
-			settings.boxBreite = Convert.ToDouble(unitArrBreite[2]);
-			settings.boxHoehe = Convert.ToDouble(unitArrHoehe[2]);
+			settings.boxBreite = unitArrBreite[2];
+			settings.boxHoehe = unitArrHoehe[2];
 			CAttr.gradientWidth = Convert.ToSingle(unitArrBreite[2]);
 			CAttr.gradientHeigt = Convert.ToSingle(unitArrHoehe[2]);
 			settings.whatAktRes = Convert.ToDouble(txtRes.Text);
@@ -688,9 +688,9 @@ namespace MAGIC_Frames
 		{
 			// Checks the cached millimetre value, not the text. Cancel keeps focus in the box
 			// until a positive width is entered.
-			if ((txtBreite.Text.Length != 0) & (Convert.ToDouble(unitArrBreite[2]) > 0))
+			if ((txtBreite.Text.Length != 0) & (unitArrBreite[2] > 0))
 			{
-				settings.boxBreite = Convert.ToDouble(unitArrBreite[2]);
+				settings.boxBreite = unitArrBreite[2];
 				CAttr.gradientWidth = Convert.ToSingle(unitArrBreite[2]);
 			}
 			else
@@ -702,9 +702,9 @@ namespace MAGIC_Frames
 
 		private void txtHoehe_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			if ((txtHoehe.Text.Length != 0) & (Convert.ToDouble(unitArrHoehe[2]) > 0))
+			if ((txtHoehe.Text.Length != 0) & (unitArrHoehe[2] > 0))
 			{
-				settings.boxHoehe = Convert.ToDouble(unitArrHoehe[2]);
+				settings.boxHoehe = unitArrHoehe[2];
 				CAttr.gradientHeigt = Convert.ToSingle(unitArrHoehe[2]);
 			}
 			else
