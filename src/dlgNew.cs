@@ -719,7 +719,7 @@ namespace MAGIC_Frames
 			double wertRes;
 			if ((txtRes.Text.Length != 0) && double.TryParse(txtRes.Text, out wertRes) && (wertRes > 71))
 			{
-				settings.whatAktRes = Convert.ToDouble(txtRes.Text);
+				settings.whatAktRes = wertRes;
 			}
 			else
 			{
