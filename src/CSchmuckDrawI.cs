@@ -295,7 +295,6 @@ namespace MAGIC_Frames {
             curve.Scale(d / 300f, d / 300f);
 
 
-
             //draw border in top left corner
             GraphicsPath gp = CSchmuckPathIII.path(30);
             // GraphicsPath.Transform changes the path's points in place, so every corner fetches a
@@ -389,7 +388,6 @@ namespace MAGIC_Frames {
             curve.Scale(d / 300f, d / 300f);
 
 
-
             //draw border in top left corner
             GraphicsPath gp = CSchmuckPathIII.path(31);
             gp.Transform(curve);
@@ -461,7 +459,6 @@ namespace MAGIC_Frames {
 
             Matrix curve = new Matrix();
             curve.Scale(d / 300f, d / 300f);
-
 
 
             //draw border in top left corner
@@ -539,7 +536,6 @@ namespace MAGIC_Frames {
 
             Matrix curve = new Matrix();
             curve.Scale(d / 300f, d / 300f);
-
 
 
             //draw border in top left corner
@@ -631,7 +627,6 @@ namespace MAGIC_Frames {
 
             Matrix curve = new Matrix();
             curve.Scale(d / 300f, d / 300f);
-
 
 
             //draw border in top left corner
