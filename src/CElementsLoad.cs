@@ -164,6 +164,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp3 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[2]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -174,6 +175,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp4 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[3]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -184,6 +186,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp5 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[4]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -194,6 +197,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp6 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[5]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -204,6 +208,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp7 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[6]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -214,6 +219,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp8 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[7]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -224,6 +230,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp9 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[8]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -234,6 +241,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp10 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[9]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -244,6 +252,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp11 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[10]), false);
 			m.Scale(0.05f, 0.05f);
 			// This piece gets three copies 33 units apart: 0.05x + 1.65, then 34.65 and 67.65.
@@ -257,6 +266,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp12 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[11]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -267,6 +277,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp13 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[12]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -277,6 +288,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp14 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[13]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -287,6 +299,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp15 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[14]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -297,6 +310,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp16 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[15]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -307,6 +321,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp17 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[16]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -318,6 +333,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp18 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[17]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -328,6 +344,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp19 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[18]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 2; i++)
@@ -338,6 +355,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp20 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[19]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -348,6 +366,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp21 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[20]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -358,6 +377,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp22 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[21]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -368,6 +388,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp23 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[22]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -378,6 +399,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp24 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[23]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -388,6 +410,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp25 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[24]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -398,6 +421,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp26 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[25]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -408,6 +432,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp27 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[26]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -418,6 +443,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp28 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[27]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -428,6 +454,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp29 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[28]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -438,6 +465,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp30 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[29]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -448,6 +476,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp31 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[30]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -458,6 +487,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp32 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[31]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -468,6 +498,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp33 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[32]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -478,6 +509,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp34 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[33]), false);
 			m.Scale(0.05f, 0.05f);
 			// Two copies 49 units apart. The first pass shifts by 49 × 0.05 = 2.45, and the second
@@ -490,6 +522,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp35 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[34]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -500,6 +533,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp36 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[35]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -510,6 +544,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp37 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[36]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -520,6 +555,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp38 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[37]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -530,6 +566,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp39 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[38]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -540,6 +577,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp40 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[39]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -550,6 +588,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp41 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[40]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -560,6 +599,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp42 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[41]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -570,6 +610,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp43 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[42]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -580,6 +621,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp44 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[43]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -590,6 +632,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp45 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[44]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -600,6 +643,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp46 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[45]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -610,6 +654,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp47 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[46]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -620,6 +665,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp48 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[47]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -630,6 +676,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp49 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[48]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -640,6 +687,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp50 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[49]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -650,6 +698,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp51 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[50]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -660,6 +709,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp52 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[51]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -670,6 +720,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp53 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[52]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -680,6 +731,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp54 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[53]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -690,6 +742,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp55 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[54]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -700,6 +753,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp56 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[55]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -710,6 +764,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp57 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[56]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -720,6 +775,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp58 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[57]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -730,6 +786,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp59 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[58]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -740,6 +797,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp60 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[59]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -750,6 +808,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp61 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[60]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -760,6 +819,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp5857 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[61]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -770,6 +830,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp5958 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[62]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -780,6 +841,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp6059 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[63]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -790,6 +852,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp6160 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[64]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -800,6 +863,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp6261 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[65]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -810,6 +874,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp6362 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[66]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -820,6 +885,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp6463 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[67]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -830,6 +896,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp6564 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[68]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -840,6 +907,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp6665 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[69]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -850,6 +918,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp6766 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[70]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -860,6 +929,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp6867 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[71]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -870,6 +940,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp6968 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[72]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -880,6 +951,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp7069 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[73]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -890,6 +962,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp7170 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[74]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -900,6 +973,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp7271 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[75]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -910,6 +984,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp7372 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[76]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -920,6 +995,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp7473 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[77]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -930,6 +1006,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp7574 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[78]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -940,6 +1017,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp7675 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[79]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -950,6 +1028,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp7776 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[80]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -960,6 +1039,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp7877 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[81]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -970,6 +1050,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp7978 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[82]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 2; i++)
@@ -980,6 +1061,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp8179 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[83]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 1; i++)
@@ -990,6 +1072,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp8280 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[84]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 1; i++)
@@ -1000,6 +1083,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp8381 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[85]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 1; i++)
@@ -1010,6 +1094,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp8482 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[86]), false);
 			m.Scale(0.05f, 0.05f);
 			// The loop runs once, so this preview shows a single copy at 0.05x + 1.
@@ -1021,6 +1106,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp8583 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[87]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -1031,6 +1117,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp8684 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[88]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -1041,6 +1128,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp8785 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[89]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -1051,6 +1139,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp8886 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[90]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 4; i++)
@@ -1061,6 +1150,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp8987 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[91]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 2; i++)
@@ -1071,6 +1161,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp9088 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[92]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 1; i++)
@@ -1081,6 +1172,7 @@ namespace MAGIC_Frames {
 				m.Reset();
 			}
 			GraphicsPath gp9189 = new GraphicsPath();
+			gp2.Reset();
 			gp2.AddPath((GraphicsPath)(CAttr.defaultElementsArray[93]), false);
 			m.Scale(0.05f, 0.05f);
 			for (int i = 0; i <= 1; i++)
@@ -1131,6 +1223,7 @@ namespace MAGIC_Frames {
 			}
 
 			GraphicsPath gpsm2 = new GraphicsPath();
+			gpsm.Reset();
 			gpsm.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[2]), false);
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 3, MatrixOrder.Append);
@@ -1138,6 +1231,7 @@ namespace MAGIC_Frames {
 			gpsm2.AddPath(gpsm, false);
 			matrix.Reset();
 
+			gp.Reset();
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[3]), false);
 			m1.Scale(0.05f, 0.05f);
 			m1.Translate(4, 3 , MatrixOrder.Append);
@@ -1150,6 +1244,7 @@ namespace MAGIC_Frames {
 			}
 
 			GraphicsPath gpsm3 = new GraphicsPath();
+			gpsm.Reset();
 			gpsm.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[4]), false);
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 3, MatrixOrder.Append);
@@ -1157,6 +1252,7 @@ namespace MAGIC_Frames {
 			gpsm3.AddPath(gpsm, false);
 			matrix.Reset();
 
+			gp.Reset();
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[5]), false);
 			m1.Scale(0.05f, 0.05f);
 			m1.Translate(4, 3 , MatrixOrder.Append);
@@ -1170,6 +1266,7 @@ namespace MAGIC_Frames {
 			}
 
 			GraphicsPath gpsm4 = new GraphicsPath();
+			gpsm.Reset();
 			gpsm.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[6]), false);
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 3, MatrixOrder.Append);
@@ -1177,6 +1274,7 @@ namespace MAGIC_Frames {
 			gpsm4.AddPath(gpsm, false);
 			matrix.Reset();
 
+			gp.Reset();
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[7]), false);
 			m1.Scale(0.05f, 0.05f);
 			m1.Translate(4, 3, MatrixOrder.Append);
@@ -1190,6 +1288,7 @@ namespace MAGIC_Frames {
 			}
 
 			GraphicsPath gpsm5 = new GraphicsPath();
+			gpsm.Reset();
 			gpsm.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[8]), false);
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 3, MatrixOrder.Append);
@@ -1197,6 +1296,7 @@ namespace MAGIC_Frames {
 			gpsm5.AddPath(gpsm, false);
 			matrix.Reset();
 
+			gp.Reset();
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[9]), false);
 			m1.Scale(0.05f, 0.05f);
 			m1.Translate(4, 3 , MatrixOrder.Append);
@@ -1209,6 +1309,7 @@ namespace MAGIC_Frames {
 			}
 
 			GraphicsPath gpsm6 = new GraphicsPath();
+			gpsm.Reset();
 			gpsm.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[10]), false);
 			matrix.Scale(0.05f, 0.05f);
 			// This corner sits one unit lower, at y offset 4, in line with the 0.04 row that
@@ -1218,6 +1319,7 @@ namespace MAGIC_Frames {
 			gpsm6.AddPath(gpsm, false);
 			matrix.Reset();
 
+			gp.Reset();
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[11]), false);
 			// This piece is drawn smaller, at 0.04, with a y offset of 4. It starts from -6, so
 			// the first copy lands at -6 + 23 = 17, then 40 and 63.
@@ -1232,6 +1334,7 @@ namespace MAGIC_Frames {
 			}
 
 			GraphicsPath gpsm7 = new GraphicsPath();
+			gpsm.Reset();
 			gpsm.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[12]), false);
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 3, MatrixOrder.Append);
@@ -1239,6 +1342,7 @@ namespace MAGIC_Frames {
 			gpsm7.AddPath(gpsm, false);
 			matrix.Reset();
 
+			gp.Reset();
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[13]), false);
 			m1.Scale(0.05f, 0.05f);
 			m1.Translate(4, 3 , MatrixOrder.Append);
@@ -1252,6 +1356,7 @@ namespace MAGIC_Frames {
 			}
 
 			GraphicsPath gpsm8 = new GraphicsPath();
+			gpsm.Reset();
 			gpsm.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[14]), false);
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 3, MatrixOrder.Append);
@@ -1259,6 +1364,7 @@ namespace MAGIC_Frames {
 			gpsm8.AddPath(gpsm, false);
 			matrix.Reset();
 
+			gp.Reset();
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[15]), false);
 			m1.Scale(0.05f, 0.05f);
 			m1.Translate(4, 3 , MatrixOrder.Append);
@@ -1271,6 +1377,7 @@ namespace MAGIC_Frames {
 			}
 
 			GraphicsPath gpsm9 = new GraphicsPath();
+			gpsm.Reset();
 			gpsm.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[16]), false);
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 3, MatrixOrder.Append);
@@ -1278,6 +1385,7 @@ namespace MAGIC_Frames {
 			gpsm9.AddPath(gpsm, false);
 			matrix.Reset();
 
+			gp.Reset();
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[17]), false);
 			m1.Scale(0.05f, 0.05f);
 			m1.Translate(4, 3 , MatrixOrder.Append);
@@ -1290,6 +1398,7 @@ namespace MAGIC_Frames {
 			}
 
 			GraphicsPath gpsm10 = new GraphicsPath();
+			gpsm.Reset();
 			gpsm.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[18]), false);
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 3, MatrixOrder.Append);
@@ -1297,6 +1406,7 @@ namespace MAGIC_Frames {
 			gpsm10.AddPath(gpsm, false);
 			matrix.Reset();
 
+			gp.Reset();
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[19]), false);
 			m1.Scale(0.05f, 0.05f);
 			m1.Translate(4, 3 , MatrixOrder.Append);
@@ -1309,6 +1419,7 @@ namespace MAGIC_Frames {
 			}
 
 			GraphicsPath gpsm11 = new GraphicsPath();
+			gpsm.Reset();
 			gpsm.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[20]), false);
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 4, MatrixOrder.Append);
@@ -1316,6 +1427,7 @@ namespace MAGIC_Frames {
 			gpsm11.AddPath(gpsm, false);
 			matrix.Reset();
 
+			gp.Reset();
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[21]), false);
 			m1.Scale(0.04f, 0.04f);
 			m1.Translate(-6, 4, MatrixOrder.Append);
@@ -1328,6 +1440,7 @@ namespace MAGIC_Frames {
 			}
 
 			GraphicsPath gpsm12 = new GraphicsPath();
+			gpsm.Reset();
 			gpsm.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[22]), false);
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 3, MatrixOrder.Append);
@@ -1335,6 +1448,7 @@ namespace MAGIC_Frames {
 			gpsm12.AddPath(gpsm, false);
 			matrix.Reset();
 
+			gp.Reset();
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[23]), false);
 			m1.Scale(0.05f, 0.05f);
 			m1.Translate(4, 3 , MatrixOrder.Append);
@@ -1347,6 +1461,7 @@ namespace MAGIC_Frames {
 			}
 
 			GraphicsPath gpsm13 = new GraphicsPath();
+			gpsm.Reset();
 			gpsm.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[24]), false);
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 3, MatrixOrder.Append);
@@ -1354,6 +1469,7 @@ namespace MAGIC_Frames {
 			gpsm13.AddPath(gpsm, false);
 			matrix.Reset();
 
+			gp.Reset();
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[25]), false);
 			m1.Scale(0.05f, 0.05f);
 			m1.Translate(4, 3 , MatrixOrder.Append);
@@ -1366,6 +1482,7 @@ namespace MAGIC_Frames {
 			}
 
 			GraphicsPath gpsm14 = new GraphicsPath();
+			gpsm.Reset();
 			gpsm.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[26]), false);
 			matrix.Scale(0.05f, 0.05f);
 			matrix.Translate(4, 3, MatrixOrder.Append);
@@ -1373,6 +1490,7 @@ namespace MAGIC_Frames {
 			gpsm14.AddPath(gpsm, false);
 			matrix.Reset();
 
+			gp.Reset();
 			gp.AddPath((GraphicsPath)(CAttr.defaultElementsCornerArray[27]), false);
 			m1.Scale(0.05f, 0.05f);
 			// A starting offset of -11 with a 19-unit step puts the four copies at 8, 27, 46 and

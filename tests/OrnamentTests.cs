@@ -60,6 +60,8 @@ namespace MAGIC_Frames.Tests
         {
             CAttr.defaultElementsArray.Clear();
             CAttr.defaultElementsCornerArray.Clear();
+            CAttr.defaultElementsListBoxArray.Clear();
+            CAttr.defaultEleCornerListBoxArr.Clear();
             new CElementsLoad().SetPathAndAddToArray();
             Assert.Equal(94, CAttr.defaultElementsArray.Count);
             Assert.Equal(28, CAttr.defaultElementsCornerArray.Count);
@@ -67,6 +69,15 @@ namespace MAGIC_Frames.Tests
                 Assert.True(p.PointCount > 0);
             foreach (GraphicsPath p in CAttr.defaultElementsCornerArray)
                 Assert.True(p.PointCount > 0);
+            // A preview strip holds its own pieces only: five copies of border piece 2, and
+            // corner piece 2 followed by five copies of piece 3.
+            Assert.Equal(5 * Points(CAttr.defaultElementsArray[2]), Points(CAttr.defaultElementsListBoxArray[2]));
+            Assert.Equal(Points(CAttr.defaultElementsCornerArray[2]) + 5 * Points(CAttr.defaultElementsCornerArray[3]), Points(CAttr.defaultEleCornerListBoxArr[1]));
+        }
+
+        static int Points(object path)
+        {
+            return ((GraphicsPath)path).PointCount;
         }
     }
 }
