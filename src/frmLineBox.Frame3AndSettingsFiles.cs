@@ -534,6 +534,8 @@ namespace MAGIC_Frames
 					//Reladen der GO-Parameter-Datei
 					Stream myStream= new FileStream(curFile, FileMode.Open);
 					IFormatter myFormatter = new BinaryFormatter();
+					// Nur die Typen zulassen, die saveSettings in die Liste schreibt
+					myFormatter.Binder = new BoxBinder();
 
 					//Einlesen der GO-Parameter-Datei
 					arrayOpenSettings = (ArrayList)myFormatter.Deserialize(myStream);
@@ -545,6 +547,25 @@ namespace MAGIC_Frames
 					return;
 				}
 				saveSettingsOpen();
+			}
+		}
+
+		/// <summary>
+		/// Lässt beim Einlesen einer .box-Datei nur die Liste und die Typen zu, die saveSettings
+		/// in ihr speichert; jeder andere Typ bricht das Einlesen mit einer SerializationException ab
+		/// </summary>
+		private sealed class BoxBinder : SerializationBinder
+		{
+			private static readonly Type[] erlaubt = { typeof(ArrayList), typeof(System.Drawing.Color), typeof(System.Drawing.Rectangle), typeof(System.Drawing.Drawing2D.LinearGradientMode), typeof(System.Drawing.Drawing2D.HatchStyle), typeof(System.Drawing.Bitmap) };
+
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				foreach (Type typ in erlaubt)
+				{
+					if (typeName == typ.FullName)
+						return typ;
+				}
+				throw new SerializationException("Unerlaubter Typ in der Einstellungsdatei: " + typeName);
 			}
 		}
 		//		    Programmieren der Datensicherung-Funktionen

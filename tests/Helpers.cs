@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -50,6 +51,39 @@ namespace MAGIC_Frames.Tests
         public static object Call(object o, string name, params object[] args)
         {
             return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+        }
+    }
+
+    /// <summary>Runs an action and answers Mono's modal dialogs meanwhile as a user would: names a
+    /// file in the file dialog and closes each message box, noting its caption.</summary>
+    static class Dialogs
+    {
+        public static List<string> Answer(string file, System.Action action)
+        {
+            List<string> captions = new List<string>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                List<Form> forms = new List<Form>();
+                foreach (Form f in Application.OpenForms) forms.Add(f);
+                foreach (Form f in forms)
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        captions.Add(f.Text);
+                        f.Close();
+                    }
+                    if (f.GetType().Name != "DialogForm") continue;
+                    foreach (Control c in f.Controls)
+                        if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = file;
+                    foreach (Control c in f.Controls)
+                        if (c is Button && c.Text == "Open") ((Button)c).PerformClick();
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return captions;
         }
     }
 }

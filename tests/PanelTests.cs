@@ -68,17 +68,32 @@ namespace MAGIC_Frames.Tests
             Panels.Get<RadioButton>(panel, "radioBtnDreifach").Checked = true;
             Panels.Get<CheckBox>(panel, "checkBoxLin").Checked = false;
             Panels.Get<NumericUpDown>(panel, "numUpDownL3").Value = 7;
-            // btnSave_Click and btnOpen_Click without their file dialogs.
+            // btnSave_Click without its file dialog, with a texture in the list; btnOpen_Click
+            // reads the file back.
+            CAttr.objFill1.textureImage = new Bitmap(4, 4);
             Panels.Get<ArrayList>(panel, "arraySaveSettings").Clear();
             Panels.Call(panel, "saveSettings");
-            MemoryStream file = new MemoryStream();
-            new BinaryFormatter().Serialize(file, Panels.Get<ArrayList>(panel, "arraySaveSettings"));
-            panel.setDefault();
-            file.Position = 0;
-            Panels.Set(panel, "arrayOpenSettings", (ArrayList)new BinaryFormatter().Deserialize(file));
-            Panels.Call(panel, "saveSettingsOpen");
+            string path = Path.GetTempFileName();
+            using (FileStream fs = new FileStream(path, FileMode.Create))
+                new BinaryFormatter().Serialize(fs, Panels.Get<ArrayList>(panel, "arraySaveSettings"));
+            Assert.Empty(Dialogs.Answer(path, () => Panels.Call(panel, "btnOpen_Click", null, System.EventArgs.Empty)));
             Assert.True(Panels.Get<RadioButton>(panel, "radioBtnDreifach").Checked);
             Assert.Equal(7, Panels.Get<NumericUpDown>(panel, "numUpDownL3").Value);
+        }
+
+        [Fact]
+        public void OpenRefusesAFileWithOtherTypes()
+        {
+            frmLineBox panel = NewPanel(new List<int>());
+            Panels.Get<RadioButton>(panel, "radioBtnDreifach").Checked = true;
+            // A .box file from elsewhere whose list holds a type saveSettings never writes.
+            string path = Path.GetTempFileName();
+            using (FileStream fs = new FileStream(path, FileMode.Create))
+                new BinaryFormatter().Serialize(fs, new ArrayList { new System.Version(1, 0) });
+            List<string> captions = Dialogs.Answer(path, () => Panels.Call(panel, "btnOpen_Click", null, System.EventArgs.Empty));
+            // The panel tells the user and keeps its defaults.
+            Assert.Single(captions);
+            Assert.True(Panels.Get<RadioButton>(panel, "radioBtnEinfach").Checked);
         }
 
         [Fact]
