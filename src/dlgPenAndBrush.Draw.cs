@@ -134,13 +134,9 @@ namespace MAGIC_Frames
             drawBox();
             }
 
-            // For the element colour, the outline flag is cleared here. If elementsOutline is also
-            // selected, its block below sets the outline flag back to true, so the outline keeps
-            // its solid colour.
             if (CAttr.elementsColor == true)
             {
                 CAttr.solidBrushElementsColor = true; 
-                CAttr.solidBrushElementsOutline = false;
                 CAttr.gradientBrushElementsColor = false;
                 CAttr.hatchBrushElementsColor = false;
                 CAttr.textureBrushElementsColor = false;
@@ -161,13 +157,9 @@ namespace MAGIC_Frames
                 drawBox();
             }
 
-            // Each element line block also clears solidBrushElementsColor. Because the element
-            // colour block runs first, a solid element colour chosen in the same pass is switched
-            // off again when a line is selected too.
             if (CAttr.elementsLin1 == true)
             {
                 CAttr.solidBrushElements1 = true;              
-                CAttr.solidBrushElementsColor = false;
                 CAttr.gradientBrushElements1 = false;
                 CAttr.hatchBrushElements1 = false;
                 CAttr.textureBrushElements1 = false;
@@ -180,7 +172,6 @@ namespace MAGIC_Frames
             if (CAttr.elementsLin2 == true)
             {
                 CAttr.solidBrushElements2 = true;              
-                CAttr.solidBrushElementsColor = false;
                 CAttr.gradientBrushElements2 = false;
                 CAttr.hatchBrushElements2 = false;
                 CAttr.textureBrushElements2 = false;
@@ -488,7 +479,6 @@ namespace MAGIC_Frames
             drawBox();
             }
 
-            // Gradient mode does not clear the element outline flag, unlike solid mode.
             if (CAttr.elementsColor == true)
             {
                 CAttr.solidBrushElementsColor = false; 
