@@ -18,6 +18,16 @@ namespace MAGIC_Frames.Tests
             return Panels.Embed(panel);
         }
 
+        /// <summary>Writes the list as a .box file and opens it with the panel's Öffnen button;
+        /// returns the captions of the message boxes shown.</summary>
+        List<string> Open(frmLineBox panel, ArrayList list)
+        {
+            string path = Path.GetTempFileName();
+            using (FileStream fs = new FileStream(path, FileMode.Create))
+                new BinaryFormatter().Serialize(fs, list);
+            return Dialogs.Answer(path, () => Panels.Call(panel, "btnOpen_Click", null, System.EventArgs.Empty));
+        }
+
         [Fact]
         public void DoubleFrameLineWidthRedraws()
         {
@@ -73,10 +83,7 @@ namespace MAGIC_Frames.Tests
             CAttr.objFill1.textureImage = new Bitmap(4, 4);
             Panels.Get<ArrayList>(panel, "arraySaveSettings").Clear();
             Panels.Call(panel, "saveSettings");
-            string path = Path.GetTempFileName();
-            using (FileStream fs = new FileStream(path, FileMode.Create))
-                new BinaryFormatter().Serialize(fs, Panels.Get<ArrayList>(panel, "arraySaveSettings"));
-            Assert.Empty(Dialogs.Answer(path, () => Panels.Call(panel, "btnOpen_Click", null, System.EventArgs.Empty)));
+            Assert.Empty(Open(panel, Panels.Get<ArrayList>(panel, "arraySaveSettings")));
             Assert.True(Panels.Get<RadioButton>(panel, "radioBtnDreifach").Checked);
             Assert.Equal(7, Panels.Get<NumericUpDown>(panel, "numUpDownL3").Value);
         }
@@ -86,13 +93,9 @@ namespace MAGIC_Frames.Tests
         {
             frmLineBox panel = NewPanel(new List<int>());
             Panels.Get<RadioButton>(panel, "radioBtnDreifach").Checked = true;
-            // A .box file from elsewhere whose list holds a type saveSettings never writes.
-            string path = Path.GetTempFileName();
-            using (FileStream fs = new FileStream(path, FileMode.Create))
-                new BinaryFormatter().Serialize(fs, new ArrayList { new System.Version(1, 0) });
-            List<string> captions = Dialogs.Answer(path, () => Panels.Call(panel, "btnOpen_Click", null, System.EventArgs.Empty));
-            // The panel tells the user and keeps its defaults.
-            Assert.Single(captions);
+            // A .box file from elsewhere whose list holds a type saveSettings never writes: the
+            // panel tells the user and keeps its defaults.
+            Assert.Single(Open(panel, new ArrayList { new System.Version(1, 0) }));
             Assert.True(Panels.Get<RadioButton>(panel, "radioBtnEinfach").Checked);
         }
 
